@@ -61,14 +61,14 @@ public sealed partial class ProtoModelClass : TypeModel
         if (terrain != null)
             foreach (var num in terrain)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(401, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(401, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num, b);
             }
 
         // BaseDataId is always written, even when zero. Field numbers 401 and 402 must match the
         // Read method and any stored data, so they cannot be renumbered.
         var baseDataId = a.BaseDataId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(402, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(402, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(baseDataId, b);
     }
 
@@ -136,7 +136,7 @@ public sealed partial class ProtoModelClass : TypeModel
                     // Otherwise the reader's position and nesting get out of step for the fields
                     // that follow.
                     var num4 = ProtoBuf.ProtoReader.StartSubItem(b);
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, b))
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b))
                         numList.Add(b.ReadInt32());
                     ProtoBuf.ProtoReader.EndSubItem(num4, b);
                 }
@@ -176,7 +176,7 @@ public sealed partial class ProtoModelClass : TypeModel
         // Scalar fields are written unconditionally, zero included. After a round trip, a zero in
         // the stream overwrites any value the target object already held.
         var piecesPlacedForMaxReward = a.PiecesPlacedForMaxReward;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(201, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(201, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(piecesPlacedForMaxReward, b);
         var combinatBaseDataList = a.CombinatBaseDatas;
         if (combinatBaseDataList != null)
@@ -214,10 +214,10 @@ public sealed partial class ProtoModelClass : TypeModel
             }
 
         var startHealth = a.StartHealth;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(204, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(204, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(startHealth, b);
         var startDamage = a.StartDamage;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(205, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(205, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(startDamage, b);
     }
 
@@ -369,7 +369,7 @@ public sealed partial class ProtoModelClass : TypeModel
         if (a.GetType() != typeof(Domain.Combinat.CombinatMove))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Domain.Combinat.CombinatMove), a.GetType());
         var level = a.Level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(201, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(201, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(level, b);
     }
 
@@ -421,7 +421,7 @@ public sealed partial class ProtoModelClass : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(201, ProtoBuf.WireType.Fixed64, b);
         ProtoBuf.ProtoWriter.WriteDouble(upgrades, b);
         var combined = a.Combined;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(202, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(202, ProtoBuf.WireType.Variant, b);
         // Combined is written even when false, as a one-byte varint.
         ProtoBuf.ProtoWriter.WriteBoolean(combined, b);
     }
@@ -514,7 +514,7 @@ public sealed partial class ProtoModelClass : TypeModel
         // PiecesPlacedPower is written last, but the reader takes fields in any order. The field
         // numbers 201 to 203 are what bind this writer to its reader, not the order of the writes.
         var piecesPlacedPower = a.PiecesPlacedPower;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(203, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(203, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(piecesPlacedPower, b);
     }
 
@@ -679,16 +679,16 @@ public sealed partial class ProtoModelClass : TypeModel
         // All four ids and the amount are 64-bit varints. Negative values encode as ten bytes,
         // because WriteInt64 does not zigzag-encode them.
         var id = a.Id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt64(id, b);
         var animalId = a.AnimalId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt64(animalId, b);
         var bidderId = a.BidderId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt64(bidderId, b);
         var bidAmount = a.BidAmount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt64(bidAmount, b);
         var bidderName = a.BidderName;
         // A null BidderName is omitted. On reading, an absent or null name leaves the target's
@@ -830,7 +830,7 @@ public sealed partial class ProtoModelClass : TypeModel
         // Id and Version are int32 varints, written even when zero. The four string fields are
         // written only when non-null.
         var id = a.Id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(id, b);
         var str1 = a.Name;
         if (str1 != null)
@@ -861,7 +861,7 @@ public sealed partial class ProtoModelClass : TypeModel
         }
 
         var version = a.Version;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(version, b);
     }
 
@@ -994,10 +994,10 @@ public sealed partial class ProtoModelClass : TypeModel
         if (a.GetType() != typeof(Domain.Vhorse.AnimalLayer))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Domain.Vhorse.AnimalLayer), a.GetType());
         var layerTypeId = a.AnimalLayerTypeId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(layerTypeId, b);
         var textureId = a.AnimalTexturesId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(textureId, b);
     }
 }

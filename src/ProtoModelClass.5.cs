@@ -123,13 +123,13 @@ return instance;
         int _trainsPerDay = instance.TrainsPerDay;
         // Scalars are always written, even when zero, so the reader sees an explicit value rather
         // than relying on a default.
-        ProtoWriter.WriteFieldHeader(414, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(414, WireType.Variant, dest);
         ProtoWriter.WriteInt32(_trainsPerDay, dest);
         int _turnsPerYear = instance.TurnsPerYear;
-        ProtoWriter.WriteFieldHeader(415, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(415, WireType.Variant, dest);
         ProtoWriter.WriteInt32(_turnsPerYear, dest);
         int _subscriberExtraTrains = instance.SubscriberExtraTrains;
-        ProtoWriter.WriteFieldHeader(416, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(416, WireType.Variant, dest);
         ProtoWriter.WriteInt32(_subscriberExtraTrains, dest);
         float _subscriberTrainBonusPercent = instance.SubscriberTrainBonusPercent;
         ProtoWriter.WriteFieldHeader(417, WireType.Fixed32, dest);
@@ -138,18 +138,18 @@ return instance;
         ProtoWriter.WriteFieldHeader(418, WireType.Fixed32, dest);
         ProtoWriter.WriteSingle(_baseTrainAmount, dest);
         int _subscriberTrainingEnergyCostReduction = instance.SubscriberTrainingEnergyCostReduction;
-        ProtoWriter.WriteFieldHeader(419, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(419, WireType.Variant, dest);
         ProtoWriter.WriteInt32(_subscriberTrainingEnergyCostReduction, dest);
         int _subscriberEventingEnergyCostReduction = instance.SubscriberEventingEnergyCostReduction;
-        ProtoWriter.WriteFieldHeader(420, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(420, WireType.Variant, dest);
         ProtoWriter.WriteInt32(_subscriberEventingEnergyCostReduction, dest);
         short _maxAnimalEnergy = instance.MaxAnimalEnergy;
         // The value is a short but goes out as a varint, which protobuf uses for all integer
         // widths; a negative value becomes a ten-byte varint.
-        ProtoWriter.WriteFieldHeader(421, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(421, WireType.Variant, dest);
         ProtoWriter.WriteInt16(_maxAnimalEnergy, dest);
         short _energyRegenPerTurn = instance.EnergyRegenPerTurn;
-        ProtoWriter.WriteFieldHeader(422, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(422, WireType.Variant, dest);
         ProtoWriter.WriteInt16(_energyRegenPerTurn, dest);
         float _breedingStatRangePercent = instance.BreedingStatRangePercent;
         ProtoWriter.WriteFieldHeader(423, WireType.Fixed32, dest);
@@ -174,7 +174,7 @@ return instance;
         // MaxFreeAnimals, keeping the ascending field order.
         if(_coreAnimalList != null) { foreach (var subItem in _coreAnimalList) { ProtoWriter.WriteFieldHeader(429, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(subItem, dest); Write(subItem, dest); ProtoWriter.EndSubItem(token, dest); }}
         int _maxFreeAnimals = instance.MaxFreeAnimals;
-        ProtoWriter.WriteFieldHeader(430, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(430, WireType.Variant, dest);
         ProtoWriter.WriteInt32(_maxFreeAnimals, dest);
     }
 }

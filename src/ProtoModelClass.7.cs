@@ -158,35 +158,35 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel
         // The scalar fields 201–215 are written unconditionally, so zeros appear on the wire too.
         // Power and MoveSpeed use Fixed32 because they are floats. Changing the wire type of one
         // of these fields breaks any data already stored.
-        ProtoWriter.WriteFieldHeader(201, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(201, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.MonsterTypeId, dest);
-        ProtoWriter.WriteFieldHeader(202, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(202, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.FactionCategoryId, dest);
-        ProtoWriter.WriteFieldHeader(203, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(203, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.JobTypeId, dest);
-        ProtoWriter.WriteFieldHeader(204, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(204, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.FactionId, dest);
-        ProtoWriter.WriteFieldHeader(205, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(205, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.LocationId, dest);
         ProtoWriter.WriteFieldHeader(206, WireType.Fixed32, dest);
         ProtoWriter.WriteSingle(obj.Power, dest);
-        ProtoWriter.WriteFieldHeader(207, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(207, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.BaseMana, dest);
         ProtoWriter.WriteFieldHeader(208, WireType.Fixed32, dest);
         ProtoWriter.WriteSingle(obj.MoveSpeed, dest);
-        ProtoWriter.WriteFieldHeader(209, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(209, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.ExtraSpawnTableId, dest);
-        ProtoWriter.WriteFieldHeader(210, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(210, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.Remorts, dest);
-        ProtoWriter.WriteFieldHeader(211, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(211, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.TotalRemortLevels, dest);
-        ProtoWriter.WriteFieldHeader(212, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(212, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.MaxRemortLevel, dest);
-        ProtoWriter.WriteFieldHeader(213, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(213, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.SkillPoints, dest);
-        ProtoWriter.WriteFieldHeader(214, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(214, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.WorldId, dest);
-        ProtoWriter.WriteFieldHeader(215, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(215, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.ZoneId, dest);
         if (obj.ZoneEntrance != null)
         {
@@ -262,7 +262,7 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel
             Write(obj.Affinities, dest);
             ProtoWriter.EndSubItem(st, dest);
         }
-        ProtoWriter.WriteFieldHeader(224, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(224, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.RegularZoneId, dest);
         // This writes the backing field _skills rather than a property, so the read path also
         // assigns _skills directly.

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace Domain {
     public sealed partial class ProtoModelClass : TypeModel
     {
 		/// <summary>
@@ -20,8 +19,8 @@ namespace Domain {
 
 			// Subtypes are tested in order, so if a type ever derived from both CombinatGameData
 			// and RpgGameData chains it would be written as Combinat only.
-			Combinat.CombinatGameData combinatGameData = gameData as Combinat.CombinatGameData;
-			Rpg.RpgGameData rpgGameData = gameData as Rpg.RpgGameData;
+			Domain.Combinat.CombinatGameData combinatGameData = gameData as Domain.Combinat.CombinatGameData;
+			Domain.Rpg.RpgGameData rpgGameData = gameData as Domain.Rpg.RpgGameData;
 			if (combinatGameData != null)
 			{
 				ProtoWriter.WriteFieldHeader(1001, WireType.String, writer);
@@ -345,10 +344,10 @@ namespace Domain {
 
 			// Item types come from the Rpg namespace but are written for every GameData, so
 			// Combinat data carries them too when the list is set.
-			IList<Rpg.ItemType> itemTypes = gameData.ItemTypes;
+			IList<Domain.Rpg.ItemType> itemTypes = gameData.ItemTypes;
 			if (itemTypes != null)
 			{
-				foreach (Rpg.ItemType item in itemTypes)
+				foreach (Domain.Rpg.ItemType item in itemTypes)
 				{
 					ProtoWriter.WriteFieldHeader(38, WireType.String, writer);
 					token = ProtoWriter.StartSubItem(item, writer);
@@ -371,4 +370,3 @@ namespace Domain {
 		}
 
     }
-}

@@ -4,8 +4,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using Domain.Vhorse;
 
-namespace ProtoModelDll
-{
 	public sealed partial class ProtoModelClass : TypeModel
 	{
 		/// <summary>
@@ -506,4 +504,3 @@ namespace ProtoModelDll
 			return instance;
 		}
 	}
-}

@@ -1,7 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
-    public sealed partial class ProtoModelClass : TypeModel
+    public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// Reads one GameData message from the protobuf stream, merging into the given instance
@@ -591,6 +589,5 @@ namespace ProtoBuf.Meta
 
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
