@@ -1,0 +1,5 @@
+namespace Domain.Patcher
+{
+    public class ClientPlatform { }
+    public class PatcherUtils { }
+}

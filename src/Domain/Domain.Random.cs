@@ -1,0 +1,4 @@
+namespace Domain.Random
+{
+    public class MersenneTwister { }
+}
