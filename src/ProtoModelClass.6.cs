@@ -749,11 +749,11 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	private static void Write(Domain.Rpg.WorldAndZoneData obj, ProtoWriter dest) {
-		// A PelnevikWorldAndZoneData is written first as a nested sub-message under field 1001,
+		// A VhorseWorldAndZoneData is written first as a nested sub-message under field 1001,
 		// then the base fields follow at this level, so a reader sees the subtype marker before
 		// the shared fields; the subtype check only runs for objects that are not that subtype.
-		if(obj is Domain.Pelnevik.PelnevikWorldAndZoneData) {
-			Domain.Pelnevik.PelnevikWorldAndZoneData derived = obj as Domain.Pelnevik.PelnevikWorldAndZoneData;
+		if(obj is Domain.Vhorse.VhorseWorldAndZoneData) {
+			Domain.Vhorse.VhorseWorldAndZoneData derived = obj as Domain.Vhorse.VhorseWorldAndZoneData;
 				ProtoWriter.WriteFieldHeader(1001, WireType.String, dest);
 				// The sub-item is started with a null object, so this nested block is not
 				// registered for reference tracking the way other sub-items are.

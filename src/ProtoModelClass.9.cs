@@ -458,12 +458,12 @@ dest);
   private static void Write(global::Domain.Guilds.FullGuild obj,
   ProtoBuf.ProtoWriter dest)
       {
-        // A PelnevikFullGuild is written as a nested field 1001 placed before the base fields; the
+        // A VhorseFullGuild is written as a nested field 1001 placed before the base fields; the
         // base fields then follow at the outer level, so a reader sees the subtype marker first
         // and can switch the instance type before filling base members.
-        global::Domain.Pelnevik.PelnevikFullGuild tmp7 =
-               ((object)obj) as global::Domain.Pelnevik.PelnevikFullGuild;
-      if (((object)obj) is global::Domain.Pelnevik.PelnevikFullGuild)
+        global::Domain.Vhorse.VhorseFullGuild tmp7 =
+               ((object)obj) as global::Domain.Vhorse.VhorseFullGuild;
+      if (((object)obj) is global::Domain.Vhorse.VhorseFullGuild)
             {ProtoBuf.ProtoWriter.WriteFieldHeader(1001,
             ProtoBuf.WireType.String, dest);
             ProtoBuf.SubItemToken token =
@@ -674,11 +674,11 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
                                   typedValue2;
                      break;}
               case 1001:
-                   {if ((object)obj != null && !(((object)obj) is global::Domain.Pelnevik.PelnevikFullGuild))
+                   {if ((object)obj != null && !(((object)obj) is global::Domain.Vhorse.VhorseFullGuild))
                          {global::Domain.Guilds.FullGuild tmp10 =
                                 obj;
-                                global::Domain.Pelnevik.PelnevikFullGuild tmp11 =
-                                new global::Domain.Pelnevik.PelnevikFullGuild();
+                                global::Domain.Vhorse.VhorseFullGuild tmp11 =
+                                new global::Domain.Vhorse.VhorseFullGuild();
                                 ProtoBuf.ProtoReader.NoteObject(
                                        tmp11, source);
                                obj = (global::Domain.Guilds.FullGuild)
@@ -686,16 +686,16 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
                                        source,
                                        tmp10,
                                        tmp11);}
-                     // This cast holds because obj is either null, already a PelnevikFullGuild, or
+                     // This cast holds because obj is either null, already a VhorseFullGuild, or
                      // was just replaced by the merged subtype instance above; a null obj passes
                      // through the cast and is left to the subtype Read to create.
-                     global::Domain.Pelnevik.PelnevikFullGuild typedValue3 =
-                            (global::Domain.Pelnevik.PelnevikFullGuild)
+                     global::Domain.Vhorse.VhorseFullGuild typedValue3 =
+                            (global::Domain.Vhorse.VhorseFullGuild)
                             obj;
                             ProtoBuf.SubItemToken tmp12 =
                      ProtoBuf.ProtoReader.StartSubItem(
                             source);
-                            global::Domain.Pelnevik.PelnevikFullGuild tmp13 =
+                            global::Domain.Vhorse.VhorseFullGuild tmp13 =
                      Read(
                             typedValue3,
                             source);
@@ -727,11 +727,11 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
   private static void Write(global::Domain.Guilds.Guild obj,
   ProtoBuf.ProtoWriter dest)
       {
-        // Same subtype layout as FullGuild: a PelnevikGuild writes its own fields inside field
+        // Same subtype layout as FullGuild: a VhorseGuild writes its own fields inside field
         // 1001 first, then the Guild base fields 1 to 7 follow at this level.
-        global::Domain.Pelnevik.PelnevikGuild tmp =
-               ((object)obj) as global::Domain.Pelnevik.PelnevikGuild;
-      if (((object)obj) is global::Domain.Pelnevik.PelnevikGuild)
+        global::Domain.Vhorse.VhorseGuild tmp =
+               ((object)obj) as global::Domain.Vhorse.VhorseGuild;
+      if (((object)obj) is global::Domain.Vhorse.VhorseGuild)
             {ProtoBuf.ProtoWriter.WriteFieldHeader(1001,
             ProtoBuf.WireType.String, dest);
             ProtoBuf.SubItemToken token =
@@ -879,11 +879,11 @@ dest);
                      obj.Money = typedValue5;
                      break;}
               case 1001:
-                   {if ((object)obj != null && !(((object)obj) is global::Domain.Pelnevik.PelnevikGuild))
+                   {if ((object)obj != null && !(((object)obj) is global::Domain.Vhorse.VhorseGuild))
                          {global::Domain.Guilds.Guild tmp6 =
                                 obj;
-                                global::Domain.Pelnevik.PelnevikGuild tmp7 =
-                                new global::Domain.Pelnevik.PelnevikGuild();
+                                global::Domain.Vhorse.VhorseGuild tmp7 =
+                                new global::Domain.Vhorse.VhorseGuild();
                                 ProtoBuf.ProtoReader.NoteObject(
                                        tmp7, source);
                                obj = (global::Domain.Guilds.Guild)
@@ -891,13 +891,13 @@ dest);
                                        source,
                                        tmp6,
                                        tmp7);}
-                     global::Domain.Pelnevik.PelnevikGuild typedValue6 =
-                            (global::Domain.Pelnevik.PelnevikGuild)
+                     global::Domain.Vhorse.VhorseGuild typedValue6 =
+                            (global::Domain.Vhorse.VhorseGuild)
                             obj;
                             ProtoBuf.SubItemToken tmp8 =
                      ProtoBuf.ProtoReader.StartSubItem(
                             source);
-                            global::Domain.Pelnevik.PelnevikGuild tmp9 =
+                            global::Domain.Vhorse.VhorseGuild tmp9 =
                      Read(
                             typedValue6,
                             source);
