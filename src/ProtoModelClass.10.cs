@@ -6,6 +6,359 @@ public sealed partial class ProtoModelClass : TypeModel
 {
     
     /// <summary>
+    /// The type-to-key table. Several types may share a key, and a key names the writer and reader
+    /// that Serialize and Deserialize call for it.
+    /// </summary>
+    private static readonly Dictionary<Type, int> knownTypes;
+
+    /// <summary>
+    /// Gives the key a type is registered under, or -1 for a type this model does not know.
+    /// </summary>
+    protected override int GetKeyImpl(Type key)
+    {
+        int value;
+        return knownTypes.TryGetValue(key, out value) ? value : -1;
+    }
+
+    /// <summary>
+    /// Writes value through the writer of its key. A key shared by a base type and its variants
+    /// goes to the base writer, which writes the variant through its subtype field.
+    /// </summary>
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+    {
+        switch (key)
+        {
+            case 83:
+                Write((Domain.DataUser)value, dest);
+                return;
+            case 84:
+                Write((Domain.DateUtils)value, dest);
+                return;
+            case 85:
+                Write((Domain.DataUserFull)value, dest);
+                return;
+            case 86:
+                Write((Domain.GeomUtils)value, dest);
+                return;
+            case 87:
+                Write((Domain.MyRandom)value, dest);
+                return;
+            case 88:
+                Write((Domain.PlatformAssetPrefixes)value, dest);
+                return;
+            case 89:
+                Write((Domain.SamplingData)value, dest);
+                return;
+            case 90:
+                Write((Domain.ServerTypes)value, dest);
+                return;
+            case 91:
+                Write((Domain.SkinType)value, dest);
+                return;
+            case 92:
+                Write((Domain.SkipProtoModel)value, dest);
+                return;
+            case 93:
+                Write((Domain.TokenTransactions)value, dest);
+                return;
+            case 94:
+                Write((Domain.TutorialRewards)value, dest);
+                return;
+            case 95:
+                Write((Domain.QueryParams)value, dest);
+                return;
+            case 96:
+                Write((Domain.ExecuteType)value, dest);
+                return;
+            case 97:
+                Write((Domain.AnimationNames)value, dest);
+                return;
+            case 98:
+                Write((Domain.AnimationWrapModes)value, dest);
+                return;
+            case 99:
+                Write((Domain.AudioList)value, dest);
+                return;
+            case 100:
+                Write((Domain.BaseAction)value, dest);
+                return;
+            case 101:
+                Write((Domain.BaseGame)value, dest);
+                return;
+            case 102:
+                Write((Domain.Combinat.CombinatMove)value, dest);
+                return;
+            case 103:
+                Write((Domain.BasePiece)value, dest);
+                return;
+            case 104:
+                Write((Domain.BaseTurn)value, dest);
+                return;
+            case 118:
+                Write((Domain.Combinat.CombinatTeam)value, dest);
+                return;
+            case 138:
+                Write((Domain.GameValues)value, dest);
+                return;
+            case 153:
+                Write((Domain.Rpg.RpgCharacter)value, dest);
+                return;
+            case 230:
+                Write((Domain.Combinat.CombinatFriend)value, dest);
+                return;
+            case 233:
+                Write((Domain.GameData)value, dest);
+                return;
+            case 234:
+                Write((Domain.VoidDelegate)value, dest);
+                return;
+            case 235:
+                Write((Domain.ObjectDelegate)value, dest);
+                return;
+            case 236:
+                Write((Domain.StringDelegate)value, dest);
+                return;
+            case 237:
+                Write((Domain.GameStateObjectDelegate)value, dest);
+                return;
+            case 238:
+                Write((Domain.ClientResultCallback)value, dest);
+                return;
+            case 273:
+                Write((Domain.Combinat.CombinatBaseData)value, dest);
+                return;
+            case 276:
+                Write((Domain.Vhorse.AnimalBids)value, dest);
+                return;
+            case 277:
+                Write((Domain.Vhorse.AnimalColorType)value, dest);
+                return;
+            case 278:
+                Write((Domain.Vhorse.AnimalLayer)value, dest);
+                return;
+            case 287:
+                Write((Domain.Vhorse.VhorseCharacterAppearance)value, dest);
+                return;
+            case 288:
+                Write((Domain.Vhorse.VhorseCharacterEquipment)value, dest);
+                return;
+            case 289:
+                Write((Domain.Vhorse.VhorseCharacterPublicView)value, dest);
+                return;
+            case 290:
+                Write((Domain.Vhorse.VhorseCharacterSkinTypes)value, dest);
+                return;
+            case 291:
+                Write((Domain.Vhorse.VhorseGuildAnimal)value, dest);
+                return;
+            case 292:
+                Write((Domain.Vhorse.AnimalMeshType)value, dest);
+                return;
+            case 293:
+                Write((Domain.Vhorse.BreedEventSuitability)value, dest);
+                return;
+            case 318:
+                Write((Domain.Vhorse.AnimalFlags)value, dest);
+                return;
+            case 336:
+                Write((Domain.Rpg.TerrainPatchData)value, dest);
+                return;
+            case 337:
+                Write((Domain.Rpg.TextureParam)value, dest);
+                return;
+            case 338:
+                Write((Domain.Rpg.UserSpellRarity)value, dest);
+                return;
+            case 339:
+                Write((Domain.Rpg.VertexEdges)value, dest);
+                return;
+            case 340:
+                Write((Domain.Rpg.WeaponType)value, dest);
+                return;
+            case 341:
+                Write((Domain.Rpg.WorldFullData)value, dest);
+                return;
+            case 342:
+                Write((Domain.Rpg.WorldAndZoneData)value, dest);
+                return;
+            case 361:
+                Write((Domain.Rpg.BaseEffect)value, dest);
+                return;
+            case 371:
+                Write((Domain.Vhorse.VhorseGame)value, dest);
+                return;
+            case 429:
+                Write((Domain.Rpg.BaseWorldProjectile)value, dest);
+                return;
+            case 441:
+                Write((Domain.Rpg.IProjectile)value, dest);
+                return;
+            case 452:
+                Write((Domain.Rpg.WorldStub)value, dest);
+                return;
+            case 469:
+                Write((Domain.ProtoSetup.ProtoClass)value, dest);
+                return;
+            case 470:
+                Write((Domain.ProtoSetup.ProtoDataMember)value, dest);
+                return;
+            case 471:
+                Write((Domain.ProtoSetup.ProtoMetaData)value, dest);
+                return;
+            case 472:
+                Write((Domain.ProtoSetup.ProtoSubtype)value, dest);
+                return;
+            case 473:
+                Write((Domain.Guilds.FullGuild)value, dest);
+                return;
+            case 474:
+                Write((Domain.Guilds.Guild)value, dest);
+                return;
+            case 475:
+                Write((Domain.Guilds.GuildAction)value, dest);
+                return;
+        }
+    }
+
+    /// <summary>
+    /// Reads through the reader of the key, into value when one is given. A key with no reader
+    /// gives null.
+    /// </summary>
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+    {
+        switch (key)
+        {
+            case 83:
+                return Read((Domain.DataUser)value, source);
+            case 84:
+                return Read((Domain.DateUtils)value, source);
+            case 85:
+                return Read((Domain.DataUserFull)value, source);
+            case 86:
+                return Read((Domain.GeomUtils)value, source);
+            case 87:
+                return Read((Domain.MyRandom)value, source);
+            case 88:
+                return Read((Domain.PlatformAssetPrefixes)value, source);
+            case 89:
+                return Read((Domain.SamplingData)value, source);
+            case 90:
+                return Read(value == null ? default(Domain.ServerTypes) : (Domain.ServerTypes)value, source);
+            case 91:
+                return Read((Domain.SkinType)value, source);
+            case 92:
+                return Read((Domain.SkipProtoModel)value, source);
+            case 93:
+                return Read((Domain.TokenTransactions)value, source);
+            case 94:
+                return Read((Domain.TutorialRewards)value, source);
+            case 95:
+                return Read((Domain.QueryParams)value, source);
+            case 96:
+                return Read(value == null ? default(Domain.ExecuteType) : (Domain.ExecuteType)value, source);
+            case 97:
+                return Read((Domain.AnimationNames)value, source);
+            case 98:
+                return Read((Domain.AnimationWrapModes)value, source);
+            case 99:
+                return Read((Domain.AudioList)value, source);
+            case 100:
+                return Read((Domain.BaseAction)value, source);
+            case 101:
+                return Read((Domain.BaseGame)value, source);
+            case 102:
+                return Read((Domain.Combinat.CombinatMove)value, source);
+            case 103:
+                return Read((Domain.BasePiece)value, source);
+            case 104:
+                return Read((Domain.BaseTurn)value, source);
+            case 118:
+                return Read((Domain.Combinat.CombinatTeam)value, source);
+            case 138:
+                return Read((Domain.GameValues)value, source);
+            case 153:
+                return Read((Domain.Rpg.RpgCharacter)value, source);
+            case 230:
+                return Read((Domain.Combinat.CombinatFriend)value, source);
+            case 233:
+                return Read((Domain.GameData)value, source);
+            case 234:
+                return Read((Domain.VoidDelegate)value, source);
+            case 235:
+                return Read((Domain.ObjectDelegate)value, source);
+            case 236:
+                return Read((Domain.StringDelegate)value, source);
+            case 237:
+                return Read((Domain.GameStateObjectDelegate)value, source);
+            case 238:
+                return Read((Domain.ClientResultCallback)value, source);
+            case 273:
+                return Read((Domain.Combinat.CombinatBaseData)value, source);
+            case 276:
+                return Read((Domain.Vhorse.AnimalBids)value, source);
+            case 277:
+                return Read((Domain.Vhorse.AnimalColorType)value, source);
+            case 278:
+                return Read((Domain.Vhorse.AnimalLayer)value, source);
+            case 287:
+                return Read((Domain.Vhorse.VhorseCharacterAppearance)value, source);
+            case 288:
+                return Read((Domain.Vhorse.VhorseCharacterEquipment)value, source);
+            case 289:
+                return Read((Domain.Vhorse.VhorseCharacterPublicView)value, source);
+            case 290:
+                return Read((Domain.Vhorse.VhorseCharacterSkinTypes)value, source);
+            case 291:
+                return Read((Domain.Vhorse.VhorseGuildAnimal)value, source);
+            case 292:
+                return Read((Domain.Vhorse.AnimalMeshType)value, source);
+            case 293:
+                return Read((Domain.Vhorse.BreedEventSuitability)value, source);
+            case 318:
+                return Read((Domain.Vhorse.AnimalFlags)value, source);
+            case 336:
+                return Read((Domain.Rpg.TerrainPatchData)value, source);
+            case 337:
+                return Read((Domain.Rpg.TextureParam)value, source);
+            case 338:
+                return Read((Domain.Rpg.UserSpellRarity)value, source);
+            case 339:
+                return Read((Domain.Rpg.VertexEdges)value, source);
+            case 340:
+                return Read((Domain.Rpg.WeaponType)value, source);
+            case 341:
+                return Read((Domain.Rpg.WorldFullData)value, source);
+            case 342:
+                return Read((Domain.Rpg.WorldAndZoneData)value, source);
+            case 361:
+                return Read((Domain.Rpg.BaseEffect)value, source);
+            case 371:
+                return Read((Domain.Vhorse.VhorseGame)value, source);
+            case 429:
+                return Read((Domain.Rpg.BaseWorldProjectile)value, source);
+            case 441:
+                return Read((Domain.Rpg.IProjectile)value, source);
+            case 452:
+                return Read((Domain.Rpg.WorldStub)value, source);
+            case 469:
+                return Read((Domain.ProtoSetup.ProtoClass)value, source);
+            case 470:
+                return Read((Domain.ProtoSetup.ProtoDataMember)value, source);
+            case 471:
+                return Read((Domain.ProtoSetup.ProtoMetaData)value, source);
+            case 472:
+                return Read((Domain.ProtoSetup.ProtoSubtype)value, source);
+            case 473:
+                return Read((Domain.Guilds.FullGuild)value, source);
+            case 474:
+                return Read((Domain.Guilds.Guild)value, source);
+            case 475:
+                return Read((Domain.Guilds.GuildAction)value, source);
+        }
+        return null;
+    }
+    
+    /// <summary>
     /// The static constructor runs once, before the first use of ProtoModelClass, and fills the
     /// type-to-key table the model depends on. If any Add below throws, the runtime turns that into
     /// a TypeInitializationException. The class then stays unusable for the rest of the AppDomain,
