@@ -172,34 +172,29 @@ public sealed partial class ProtoModelClass : TypeModel
     {
     }
 
-    /// <summary>
-    /// An interface cannot be created from stream data: with no instance given, this throws, as
-    /// the delegate readers do. Fields are otherwise skipped.
-    /// </summary>
     private static Domain.Rpg.IProjectile Read(Domain.Rpg.IProjectile a, ProtoReader b)
     {
-        int num;
-        while ((num = b.ReadFieldHeader()) > 0)
-        {
-            if (a == null) ThrowCannotCreateInstance(typeof(Domain.Rpg.IProjectile));
-            b.SkipField();
-        }
-        if (a == null) ThrowCannotCreateInstance(typeof(Domain.Rpg.IProjectile));
-        return a;
+        return ReadExisting(a, b);
+    }
+
+    private static Domain.ClientResultCallback Read(Domain.ClientResultCallback a, ProtoReader b)
+    {
+        return ReadExisting(a, b);
     }
 
     /// <summary>
-    /// Same rule as the other delegate readers: it only succeeds when an instance is supplied.
+    /// An interface or delegate cannot be created from stream data: with no instance given, this
+    /// throws, as the delegate readers do. Fields are otherwise skipped.
     /// </summary>
-    private static Domain.ClientResultCallback Read(Domain.ClientResultCallback a, ProtoReader b)
+    private static T ReadExisting<T>(T a, ProtoReader b) where T : class
     {
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if (a == null) ThrowCannotCreateInstance(typeof(Domain.ClientResultCallback));
+            if (a == null) ThrowCannotCreateInstance(typeof(T));
             b.SkipField();
         }
-        if (a == null) ThrowCannotCreateInstance(typeof(Domain.ClientResultCallback));
+        if (a == null) ThrowCannotCreateInstance(typeof(T));
         return a;
     }
 
