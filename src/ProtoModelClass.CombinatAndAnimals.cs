@@ -31,7 +31,7 @@ public sealed partial class ProtoModelClass : TypeModel
             if (a == null)
             {
                 var combinatFriend = new Domain.Combinat.CombinatFriend();
-                ProtoBuf.ProtoReader.NoteObject((object) combinatFriend, b);
+                ProtoBuf.ProtoReader.NoteObject(combinatFriend, b);
                 a = combinatFriend;
             }
 
@@ -43,7 +43,7 @@ public sealed partial class ProtoModelClass : TypeModel
         if (a == null)
         {
             var combinatFriend = new Domain.Combinat.CombinatFriend();
-            ProtoBuf.ProtoReader.NoteObject((object) combinatFriend, b);
+            ProtoBuf.ProtoReader.NoteObject(combinatFriend, b);
             a = combinatFriend;
         }
 
@@ -85,7 +85,7 @@ public sealed partial class ProtoModelClass : TypeModel
                     if (a == null)
                     {
                         var combinatGame = new Domain.Combinat.CombinatGame();
-                        ProtoBuf.ProtoReader.NoteObject((object) combinatGame, b);
+                        ProtoBuf.ProtoReader.NoteObject(combinatGame, b);
                         a = combinatGame;
                     }
 
@@ -96,7 +96,7 @@ public sealed partial class ProtoModelClass : TypeModel
                     if (a == null)
                     {
                         var combinatGame = new Domain.Combinat.CombinatGame();
-                        ProtoBuf.ProtoReader.NoteObject((object) combinatGame, b);
+                        ProtoBuf.ProtoReader.NoteObject(combinatGame, b);
                         a = combinatGame;
                     }
 
@@ -109,7 +109,7 @@ public sealed partial class ProtoModelClass : TypeModel
                 if (a == null)
                 {
                     var combinatGame = new Domain.Combinat.CombinatGame();
-                    ProtoBuf.ProtoReader.NoteObject((object) combinatGame, b);
+                    ProtoBuf.ProtoReader.NoteObject(combinatGame, b);
                     a = combinatGame;
                 }
 
@@ -162,7 +162,7 @@ public sealed partial class ProtoModelClass : TypeModel
         if (a == null)
         {
             var combinatGame = new Domain.Combinat.CombinatGame();
-            ProtoBuf.ProtoReader.NoteObject((object) combinatGame, b);
+            ProtoBuf.ProtoReader.NoteObject(combinatGame, b);
             a = combinatGame;
         }
 
@@ -238,7 +238,7 @@ public sealed partial class ProtoModelClass : TypeModel
                                 if (a == null)
                                 {
                                     var combinatGameData = new Domain.Combinat.CombinatGameData();
-                                    ProtoBuf.ProtoReader.NoteObject((object) combinatGameData, b);
+                                    ProtoBuf.ProtoReader.NoteObject(combinatGameData, b);
                                     a = combinatGameData;
                                 }
 
@@ -249,7 +249,7 @@ public sealed partial class ProtoModelClass : TypeModel
                                 if (a == null)
                                 {
                                     var combinatGameData = new Domain.Combinat.CombinatGameData();
-                                    ProtoBuf.ProtoReader.NoteObject((object) combinatGameData, b);
+                                    ProtoBuf.ProtoReader.NoteObject(combinatGameData, b);
                                     a = combinatGameData;
                                 }
 
@@ -262,7 +262,7 @@ public sealed partial class ProtoModelClass : TypeModel
                             if (a == null)
                             {
                                 var combinatGameData = new Domain.Combinat.CombinatGameData();
-                                ProtoBuf.ProtoReader.NoteObject((object) combinatGameData, b);
+                                ProtoBuf.ProtoReader.NoteObject(combinatGameData, b);
                                 a = combinatGameData;
                             }
 
@@ -275,7 +275,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         if (a == null)
                         {
                             var combinatGameData = new Domain.Combinat.CombinatGameData();
-                            ProtoBuf.ProtoReader.NoteObject((object) combinatGameData, b);
+                            ProtoBuf.ProtoReader.NoteObject(combinatGameData, b);
                             a = combinatGameData;
                         }
 
@@ -313,7 +313,7 @@ public sealed partial class ProtoModelClass : TypeModel
                     if (a == null)
                     {
                         var combinatGameData = new Domain.Combinat.CombinatGameData();
-                        ProtoBuf.ProtoReader.NoteObject((object) combinatGameData, b);
+                        ProtoBuf.ProtoReader.NoteObject(combinatGameData, b);
                         a = combinatGameData;
                     }
 
@@ -344,7 +344,7 @@ public sealed partial class ProtoModelClass : TypeModel
                 if (a == null)
                 {
                     var combinatGameData = new Domain.Combinat.CombinatGameData();
-                    ProtoBuf.ProtoReader.NoteObject((object) combinatGameData, b);
+                    ProtoBuf.ProtoReader.NoteObject(combinatGameData, b);
                     a = combinatGameData;
                 }
 
@@ -357,7 +357,7 @@ public sealed partial class ProtoModelClass : TypeModel
         if (a == null)
         {
             var combinatGameData = new Domain.Combinat.CombinatGameData();
-            ProtoBuf.ProtoReader.NoteObject((object) combinatGameData, b);
+            ProtoBuf.ProtoReader.NoteObject(combinatGameData, b);
             a = combinatGameData;
         }
 
@@ -382,7 +382,7 @@ public sealed partial class ProtoModelClass : TypeModel
                 if (a == null)
                 {
                     var combinatMove = new Domain.Combinat.CombinatMove();
-                    ProtoBuf.ProtoReader.NoteObject((object) combinatMove, b);
+                    ProtoBuf.ProtoReader.NoteObject(combinatMove, b);
                     a = combinatMove;
                 }
 
@@ -393,7 +393,7 @@ public sealed partial class ProtoModelClass : TypeModel
                 if (a == null)
                 {
                     var combinatMove = new Domain.Combinat.CombinatMove();
-                    ProtoBuf.ProtoReader.NoteObject((object) combinatMove, b);
+                    ProtoBuf.ProtoReader.NoteObject(combinatMove, b);
                     a = combinatMove;
                 }
 
@@ -404,7 +404,7 @@ public sealed partial class ProtoModelClass : TypeModel
         if (a == null)
         {
             var combinatMove = new Domain.Combinat.CombinatMove();
-            ProtoBuf.ProtoReader.NoteObject((object) combinatMove, b);
+            ProtoBuf.ProtoReader.NoteObject(combinatMove, b);
             a = combinatMove;
         }
 
@@ -437,7 +437,7 @@ public sealed partial class ProtoModelClass : TypeModel
                     if (a == null)
                     {
                         var combinatPiece = new Domain.Combinat.CombinatPiece();
-                        ProtoBuf.ProtoReader.NoteObject((object) combinatPiece, b);
+                        ProtoBuf.ProtoReader.NoteObject(combinatPiece, b);
                         a = combinatPiece;
                     }
 
@@ -448,7 +448,7 @@ public sealed partial class ProtoModelClass : TypeModel
                     if (a == null)
                     {
                         var combinatPiece = new Domain.Combinat.CombinatPiece();
-                        ProtoBuf.ProtoReader.NoteObject((object) combinatPiece, b);
+                        ProtoBuf.ProtoReader.NoteObject(combinatPiece, b);
                         a = combinatPiece;
                     }
 
@@ -461,7 +461,7 @@ public sealed partial class ProtoModelClass : TypeModel
                 if (a == null)
                 {
                     var combinatPiece = new Domain.Combinat.CombinatPiece();
-                    ProtoBuf.ProtoReader.NoteObject((object) combinatPiece, b);
+                    ProtoBuf.ProtoReader.NoteObject(combinatPiece, b);
                     a = combinatPiece;
                 }
 
@@ -472,7 +472,7 @@ public sealed partial class ProtoModelClass : TypeModel
         if (a == null)
         {
             var combinatPiece = new Domain.Combinat.CombinatPiece();
-            ProtoBuf.ProtoReader.NoteObject((object) combinatPiece, b);
+            ProtoBuf.ProtoReader.NoteObject(combinatPiece, b);
             a = combinatPiece;
         }
 
@@ -531,7 +531,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         if (a == null)
                         {
                             var combinatTeam = new Domain.Combinat.CombinatTeam();
-                            ProtoBuf.ProtoReader.NoteObject((object) combinatTeam, b);
+                            ProtoBuf.ProtoReader.NoteObject(combinatTeam, b);
                             a = combinatTeam;
                         }
 
@@ -542,7 +542,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         if (a == null)
                         {
                             var combinatTeam = new Domain.Combinat.CombinatTeam();
-                            ProtoBuf.ProtoReader.NoteObject((object) combinatTeam, b);
+                            ProtoBuf.ProtoReader.NoteObject(combinatTeam, b);
                             a = combinatTeam;
                         }
 
@@ -555,7 +555,7 @@ public sealed partial class ProtoModelClass : TypeModel
                     if (a == null)
                     {
                         var combinatTeam = new Domain.Combinat.CombinatTeam();
-                        ProtoBuf.ProtoReader.NoteObject((object) combinatTeam, b);
+                        ProtoBuf.ProtoReader.NoteObject(combinatTeam, b);
                         a = combinatTeam;
                     }
 
@@ -595,7 +595,7 @@ public sealed partial class ProtoModelClass : TypeModel
                 if (a == null)
                 {
                     var combinatTeam = new Domain.Combinat.CombinatTeam();
-                    ProtoBuf.ProtoReader.NoteObject((object) combinatTeam, b);
+                    ProtoBuf.ProtoReader.NoteObject(combinatTeam, b);
                     a = combinatTeam;
                 }
 
@@ -632,7 +632,7 @@ public sealed partial class ProtoModelClass : TypeModel
         if (a == null)
         {
             var combinatTeam = new Domain.Combinat.CombinatTeam();
-            ProtoBuf.ProtoReader.NoteObject((object) combinatTeam, b);
+            ProtoBuf.ProtoReader.NoteObject(combinatTeam, b);
             a = combinatTeam;
         }
 
@@ -655,7 +655,7 @@ public sealed partial class ProtoModelClass : TypeModel
             if (a == null)
             {
                 var combinatTurn = new Domain.Combinat.CombinatTurn();
-                ProtoBuf.ProtoReader.NoteObject((object) combinatTurn, b);
+                ProtoBuf.ProtoReader.NoteObject(combinatTurn, b);
                 a = combinatTurn;
             }
 
@@ -665,7 +665,7 @@ public sealed partial class ProtoModelClass : TypeModel
         if (a == null)
         {
             var combinatTurn = new Domain.Combinat.CombinatTurn();
-            ProtoBuf.ProtoReader.NoteObject((object) combinatTurn, b);
+            ProtoBuf.ProtoReader.NoteObject(combinatTurn, b);
             a = combinatTurn;
         }
 
@@ -726,7 +726,7 @@ public sealed partial class ProtoModelClass : TypeModel
                                     if (a == null)
                                     {
                                         var animalBids = new Domain.Vhorse.AnimalBids();
-                                        ProtoBuf.ProtoReader.NoteObject((object) animalBids, b);
+                                        ProtoBuf.ProtoReader.NoteObject(animalBids, b);
                                         a = animalBids;
                                     }
 
@@ -737,7 +737,7 @@ public sealed partial class ProtoModelClass : TypeModel
                                     if (a == null)
                                     {
                                         var animalBids = new Domain.Vhorse.AnimalBids();
-                                        ProtoBuf.ProtoReader.NoteObject((object) animalBids, b);
+                                        ProtoBuf.ProtoReader.NoteObject(animalBids, b);
                                         a = animalBids;
                                     }
 
@@ -750,7 +750,7 @@ public sealed partial class ProtoModelClass : TypeModel
                                 if (a == null)
                                 {
                                     var animalBids = new Domain.Vhorse.AnimalBids();
-                                    ProtoBuf.ProtoReader.NoteObject((object) animalBids, b);
+                                    ProtoBuf.ProtoReader.NoteObject(animalBids, b);
                                     a = animalBids;
                                 }
 
@@ -766,7 +766,7 @@ public sealed partial class ProtoModelClass : TypeModel
                             if (a == null)
                             {
                                 var animalBids = new Domain.Vhorse.AnimalBids();
-                                ProtoBuf.ProtoReader.NoteObject((object) animalBids, b);
+                                ProtoBuf.ProtoReader.NoteObject(animalBids, b);
                                 a = animalBids;
                             }
 
@@ -779,7 +779,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         if (a == null)
                         {
                             var animalBids = new Domain.Vhorse.AnimalBids();
-                            ProtoBuf.ProtoReader.NoteObject((object) animalBids, b);
+                            ProtoBuf.ProtoReader.NoteObject(animalBids, b);
                             a = animalBids;
                         }
 
@@ -792,7 +792,7 @@ public sealed partial class ProtoModelClass : TypeModel
                     if (a == null)
                     {
                         var animalBids = new Domain.Vhorse.AnimalBids();
-                        ProtoBuf.ProtoReader.NoteObject((object) animalBids, b);
+                        ProtoBuf.ProtoReader.NoteObject(animalBids, b);
                         a = animalBids;
                     }
 
@@ -805,7 +805,7 @@ public sealed partial class ProtoModelClass : TypeModel
                 if (a == null)
                 {
                     var animalBids = new Domain.Vhorse.AnimalBids();
-                    ProtoBuf.ProtoReader.NoteObject((object) animalBids, b);
+                    ProtoBuf.ProtoReader.NoteObject(animalBids, b);
                     a = animalBids;
                 }
 
@@ -816,7 +816,7 @@ public sealed partial class ProtoModelClass : TypeModel
         if (a == null)
         {
             var animalBids = new Domain.Vhorse.AnimalBids();
-            ProtoBuf.ProtoReader.NoteObject((object) animalBids, b);
+            ProtoBuf.ProtoReader.NoteObject(animalBids, b);
             a = animalBids;
         }
 
@@ -887,7 +887,7 @@ public sealed partial class ProtoModelClass : TypeModel
                                     if (a == null)
                                     {
                                         var animalColorType = new Domain.Vhorse.AnimalColorType();
-                                        ProtoBuf.ProtoReader.NoteObject((object) animalColorType, b);
+                                        ProtoBuf.ProtoReader.NoteObject(animalColorType, b);
                                         a = animalColorType;
                                     }
 
@@ -898,7 +898,7 @@ public sealed partial class ProtoModelClass : TypeModel
                                     if (a == null)
                                     {
                                         var animalColorType = new Domain.Vhorse.AnimalColorType();
-                                        ProtoBuf.ProtoReader.NoteObject((object) animalColorType, b);
+                                        ProtoBuf.ProtoReader.NoteObject(animalColorType, b);
                                         a = animalColorType;
                                     }
 
@@ -911,7 +911,7 @@ public sealed partial class ProtoModelClass : TypeModel
                                 if (a == null)
                                 {
                                     var animalColorType = new Domain.Vhorse.AnimalColorType();
-                                    ProtoBuf.ProtoReader.NoteObject((object) animalColorType, b);
+                                    ProtoBuf.ProtoReader.NoteObject(animalColorType, b);
                                     a = animalColorType;
                                 }
 
@@ -925,7 +925,7 @@ public sealed partial class ProtoModelClass : TypeModel
                             if (a == null)
                             {
                                 var animalColorType = new Domain.Vhorse.AnimalColorType();
-                                ProtoBuf.ProtoReader.NoteObject((object) animalColorType, b);
+                                ProtoBuf.ProtoReader.NoteObject(animalColorType, b);
                                 a = animalColorType;
                             }
 
@@ -939,7 +939,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         if (a == null)
                         {
                             var animalColorType = new Domain.Vhorse.AnimalColorType();
-                            ProtoBuf.ProtoReader.NoteObject((object) animalColorType, b);
+                            ProtoBuf.ProtoReader.NoteObject(animalColorType, b);
                             a = animalColorType;
                         }
 
@@ -953,7 +953,7 @@ public sealed partial class ProtoModelClass : TypeModel
                     if (a == null)
                     {
                         var animalColorType = new Domain.Vhorse.AnimalColorType();
-                        ProtoBuf.ProtoReader.NoteObject((object) animalColorType, b);
+                        ProtoBuf.ProtoReader.NoteObject(animalColorType, b);
                         a = animalColorType;
                     }
 
@@ -967,7 +967,7 @@ public sealed partial class ProtoModelClass : TypeModel
                 if (a == null)
                 {
                     var animalColorType = new Domain.Vhorse.AnimalColorType();
-                    ProtoBuf.ProtoReader.NoteObject((object) animalColorType, b);
+                    ProtoBuf.ProtoReader.NoteObject(animalColorType, b);
                     a = animalColorType;
                 }
 
@@ -980,7 +980,7 @@ public sealed partial class ProtoModelClass : TypeModel
         if (a == null)
         {
             var animalColorType = new Domain.Vhorse.AnimalColorType();
-            ProtoBuf.ProtoReader.NoteObject((object) animalColorType, b);
+            ProtoBuf.ProtoReader.NoteObject(animalColorType, b);
             a = animalColorType;
         }
 

@@ -19,100 +19,100 @@
                         // Every case first ensures an instance exists and registers it with
                         // NoteObject before reading, so reference tracking sees the object before
                         // any nested reads can point back to it.
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         string IdValue = source.ReadString();
                         // A null string leaves the existing Id untouched instead of clearing it,
                         // so merging into an existing object keeps its old Id.
-                        if ((object)IdValue != null) value.Id = IdValue;
+                        if (IdValue != null) value.Id = IdValue;
                         continue;
                     case 2:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         // The time value is decoded through BclHelpers, which reads the library's
                         // own DateTime encoding rather than a plain integer.
                         value.LastBackupTime = global::ProtoBuf.BclHelpers.ReadDateTime(source);
                         continue;
                     case 3:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         int VersionValue = source.ReadInt32();
                         value.Version = VersionValue;
                         continue;
                     case 4:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         int UserVersionValue = source.ReadInt32();
                         value.UserVersion = UserVersionValue;
                         continue;
                     case 5:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         int CharVersionValue = source.ReadInt32();
                         value.CharVersion = CharVersionValue;
                         continue;
                     case 6:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         int AssetBundleVersionValue = source.ReadInt32();
                         value.AssetBundleVersion = AssetBundleVersionValue;
                         continue;
                     case 7:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         int DailyLoginMaxMoneyValue = source.ReadInt32();
                         value.DailyLoginMaxMoney = DailyLoginMaxMoneyValue;
                         continue;
                     case 8:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         int DailyLoginMaxDaysValue = source.ReadInt32();
                         value.DailyLoginMaxDays = DailyLoginMaxDaysValue;
                         continue;
                     case 9:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         int PvELossCoinRewardValue = source.ReadInt32();
                         value.PvELossCoinReward = PvELossCoinRewardValue;
                         continue;
                     case 10:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         int PvEWinCoinRewardValue = source.ReadInt32();
                         value.PvEWinCoinReward = PvEWinCoinRewardValue;
                         continue;
                     case 11:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         int PvPLossCoinRewardValue = source.ReadInt32();
                         value.PvPLossCoinReward = PvPLossCoinRewardValue;
                         continue;
                     case 12:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         int PvPWinCoinRewardValue = source.ReadInt32();
                         value.PvPWinCoinReward = PvPWinCoinRewardValue;
                         continue;
                     case 13:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         float CellXStartPctValue = source.ReadSingle();
                         value.CellXStartPct = CellXStartPctValue;
                         continue;
                     case 14:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         float CellYStartPctValue = source.ReadSingle();
                         value.CellYStartPct = CellYStartPctValue;
                         continue;
                     case 15:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         float CellXEndPctValue = source.ReadSingle();
                         value.CellXEndPct = CellXEndPctValue;
                         continue;
                     case 16:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         float CellYEndPctValue = source.ReadSingle();
                         value.CellYEndPct = CellYEndPctValue;
                         continue;
                     case 17:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         int MaxXCellsValue = source.ReadInt32();
                         value.MaxXCells = MaxXCellsValue;
                         continue;
                     case 18:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         int MaxYCellsValue = source.ReadInt32();
                         value.MaxYCells = MaxYCellsValue;
                         continue;
                     case 19:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         // Repeated fields append to the existing list rather than replacing it, so
                         // merging into an object that already has EntityTypes keeps the old
                         // entries and adds the new ones after them.
@@ -137,10 +137,10 @@
                         } while (source.TryReadFieldHeader(fieldEntityTypes));
                         // The setter is only called when a new list had to be created; an existing
                         // list was filled in place and needs no reassignment.
-                        if ((object)oldVal_EntityTypes != (object)EntityTypesValue) value.EntityTypes = EntityTypesValue;
+                        if (oldVal_EntityTypes != EntityTypesValue) value.EntityTypes = EntityTypesValue;
                         continue;
                     case 20:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         var ServerSettingsValue = value.ServerSettings;
                         var oldVal_ServerSettings = ServerSettingsValue;
                         if (ServerSettingsValue == null) ServerSettingsValue = new global::System.Collections.Generic.List<global::Domain.KeyValue>();
@@ -152,10 +152,10 @@
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             ServerSettingsValue.Add(item);
                         } while (source.TryReadFieldHeader(fieldServerSettings));
-                        if ((object)oldVal_ServerSettings != (object)ServerSettingsValue) value.ServerSettings = ServerSettingsValue;
+                        if (oldVal_ServerSettings != ServerSettingsValue) value.ServerSettings = ServerSettingsValue;
                         continue;
                     case 21:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         // Values is a single nested message rather than a list, so the existing
                         // object is passed in and merged into instead of being replaced.
                         var oldVal_Values = value.Values;
@@ -164,10 +164,10 @@
                         ProtoBuf.ProtoReader.EndSubItem(valuesToken, source);
                         // The property is only assigned when the nested read returned an object,
                         // so an existing Values is never overwritten with null.
-                        if ((object)newVal_Values != null) value.Values = newVal_Values;
+                        if (newVal_Values != null) value.Values = newVal_Values;
                         continue;
                     case 22:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         var AchievementTypesValue = value.AchievementTypes;
                         var oldVal_AchievementTypes = AchievementTypesValue;
                         if (AchievementTypesValue == null) AchievementTypesValue = new global::System.Collections.Generic.List<global::Domain.AchievementType>();
@@ -179,10 +179,10 @@
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             AchievementTypesValue.Add(item);
                         } while (source.TryReadFieldHeader(fieldAchievementTypes));
-                        if ((object)oldVal_AchievementTypes != (object)AchievementTypesValue) value.AchievementTypes = AchievementTypesValue;
+                        if (oldVal_AchievementTypes != AchievementTypesValue) value.AchievementTypes = AchievementTypesValue;
                         continue;
                     case 23:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         var CurrencyTypesValue = value.CurrencyTypes;
                         var oldVal_CurrencyTypes = CurrencyTypesValue;
                         if (CurrencyTypesValue == null) CurrencyTypesValue = new global::System.Collections.Generic.List<global::Domain.CurrencyType>();
@@ -194,10 +194,10 @@
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             CurrencyTypesValue.Add(item);
                         } while (source.TryReadFieldHeader(fieldCurrencyTypes));
-                        if ((object)oldVal_CurrencyTypes != (object)CurrencyTypesValue) value.CurrencyTypes = CurrencyTypesValue;
+                        if (oldVal_CurrencyTypes != CurrencyTypesValue) value.CurrencyTypes = CurrencyTypesValue;
                         continue;
                     case 24:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         var DataFilesValue = value.DataFiles;
                         var oldVal_DataFiles = DataFilesValue;
                         if (DataFilesValue == null) DataFilesValue = new global::System.Collections.Generic.List<global::Domain.DataFile>();
@@ -209,10 +209,10 @@
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             DataFilesValue.Add(item);
                         } while (source.TryReadFieldHeader(fieldDataFiles));
-                        if ((object)oldVal_DataFiles != (object)DataFilesValue) value.DataFiles = DataFilesValue;
+                        if (oldVal_DataFiles != DataFilesValue) value.DataFiles = DataFilesValue;
                         continue;
                     case 25:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         var LevelsValue = value.Levels;
                         var oldVal_Levels = LevelsValue;
                         if (LevelsValue == null) LevelsValue = new global::System.Collections.Generic.List<global::Domain.LevelData>();
@@ -224,10 +224,10 @@
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             LevelsValue.Add(item);
                         } while (source.TryReadFieldHeader(fieldLevels));
-                        if ((object)oldVal_Levels != (object)LevelsValue) value.Levels = LevelsValue;
+                        if (oldVal_Levels != LevelsValue) value.Levels = LevelsValue;
                         continue;
                     case 26:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         var MessageTypesValue = value.MessageTypes;
                         var oldVal_MessageTypes = MessageTypesValue;
                         if (MessageTypesValue == null) MessageTypesValue = new global::System.Collections.Generic.List<global::Domain.MessageType>();
@@ -239,10 +239,10 @@
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             MessageTypesValue.Add(item);
                         } while (source.TryReadFieldHeader(fieldMessageTypes));
-                        if ((object)oldVal_MessageTypes != (object)MessageTypesValue) value.MessageTypes = MessageTypesValue;
+                        if (oldVal_MessageTypes != MessageTypesValue) value.MessageTypes = MessageTypesValue;
                         continue;
                     case 27:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         var MonetizationItemsValue = value.MonetizationItems;
                         var oldVal_MonetizationItems = MonetizationItemsValue;
                         if (MonetizationItemsValue == null) MonetizationItemsValue = new global::System.Collections.Generic.List<global::Domain.MonetizationItem>();
@@ -254,10 +254,10 @@
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             MonetizationItemsValue.Add(item);
                         } while (source.TryReadFieldHeader(fieldMonetizationItems));
-                        if ((object)oldVal_MonetizationItems != (object)MonetizationItemsValue) value.MonetizationItems = MonetizationItemsValue;
+                        if (oldVal_MonetizationItems != MonetizationItemsValue) value.MonetizationItems = MonetizationItemsValue;
                         continue;
                     case 28:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         var RedeemCodesValue = value.RedeemCodes;
                         var oldVal_RedeemCodes = RedeemCodesValue;
                         if (RedeemCodesValue == null) RedeemCodesValue = new global::System.Collections.Generic.List<global::Domain.RedeemCode>();
@@ -269,10 +269,10 @@
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             RedeemCodesValue.Add(item);
                         } while (source.TryReadFieldHeader(fieldRedeemCodes));
-                        if ((object)oldVal_RedeemCodes != (object)RedeemCodesValue) value.RedeemCodes = RedeemCodesValue;
+                        if (oldVal_RedeemCodes != RedeemCodesValue) value.RedeemCodes = RedeemCodesValue;
                         continue;
                     case 29:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         var ScoreTypesValue = value.ScoreTypes;
                         var oldVal_ScoreTypes = ScoreTypesValue;
                         if (ScoreTypesValue == null) ScoreTypesValue = new global::System.Collections.Generic.List<global::Domain.ScoreType>();
@@ -284,10 +284,10 @@
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             ScoreTypesValue.Add(item);
                         } while (source.TryReadFieldHeader(fieldScoreTypes));
-                        if ((object)oldVal_ScoreTypes != (object)ScoreTypesValue) value.ScoreTypes = ScoreTypesValue;
+                        if (oldVal_ScoreTypes != ScoreTypesValue) value.ScoreTypes = ScoreTypesValue;
                         continue;
                     case 30:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         var ShopItemsValue = value.ShopItems;
                         var oldVal_ShopItems = ShopItemsValue;
                         if (ShopItemsValue == null) ShopItemsValue = new global::System.Collections.Generic.List<global::Domain.ShopItem>();
@@ -299,10 +299,10 @@
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             ShopItemsValue.Add(item);
                         } while (source.TryReadFieldHeader(fieldShopItems));
-                        if ((object)oldVal_ShopItems != (object)ShopItemsValue) value.ShopItems = ShopItemsValue;
+                        if (oldVal_ShopItems != ShopItemsValue) value.ShopItems = ShopItemsValue;
                         continue;
                     case 31:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         var SkinsValue = value.Skins;
                         var oldVal_Skins = SkinsValue;
                         if (SkinsValue == null) SkinsValue = new global::System.Collections.Generic.List<global::Domain.Skin>();
@@ -314,10 +314,10 @@
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             SkinsValue.Add(item);
                         } while (source.TryReadFieldHeader(fieldSkins));
-                        if ((object)oldVal_Skins != (object)SkinsValue) value.Skins = SkinsValue;
+                        if (oldVal_Skins != SkinsValue) value.Skins = SkinsValue;
                         continue;
                     case 32:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         var SpawnTablesValue = value.SpawnTables;
                         var oldVal_SpawnTables = SpawnTablesValue;
                         if (SpawnTablesValue == null) SpawnTablesValue = new global::System.Collections.Generic.List<global::Domain.SpawnTable>();
@@ -329,10 +329,10 @@
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             SpawnTablesValue.Add(item);
                         } while (source.TryReadFieldHeader(fieldSpawnTables));
-                        if ((object)oldVal_SpawnTables != (object)SpawnTablesValue) value.SpawnTables = SpawnTablesValue;
+                        if (oldVal_SpawnTables != SpawnTablesValue) value.SpawnTables = SpawnTablesValue;
                         continue;
                     case 33:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         var TileTypesValue = value.TileTypes;
                         var oldVal_TileTypes = TileTypesValue;
                         if (TileTypesValue == null) TileTypesValue = new global::System.Collections.Generic.List<global::Domain.TileType>();
@@ -344,10 +344,10 @@
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             TileTypesValue.Add(item);
                         } while (source.TryReadFieldHeader(fieldTileTypes));
-                        if ((object)oldVal_TileTypes != (object)TileTypesValue) value.TileTypes = TileTypesValue;
+                        if (oldVal_TileTypes != TileTypesValue) value.TileTypes = TileTypesValue;
                         continue;
                     case 34:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         var TutorialsValue = value.Tutorials;
                         var oldVal_Tutorials = TutorialsValue;
                         if (TutorialsValue == null) TutorialsValue = new global::System.Collections.Generic.List<global::Domain.Tutorial>();
@@ -359,10 +359,10 @@
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             TutorialsValue.Add(item);
                         } while (source.TryReadFieldHeader(fieldTutorials));
-                        if ((object)oldVal_Tutorials != (object)TutorialsValue) value.Tutorials = TutorialsValue;
+                        if (oldVal_Tutorials != TutorialsValue) value.Tutorials = TutorialsValue;
                         continue;
                     case 35:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         var LocalsValue = value.Locals;
                         var oldVal_Locals = LocalsValue;
                         if (LocalsValue == null) LocalsValue = new global::System.Collections.Generic.List<global::Domain.Local>();
@@ -374,10 +374,10 @@
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             LocalsValue.Add(item);
                         } while (source.TryReadFieldHeader(fieldLocals));
-                        if ((object)oldVal_Locals != (object)LocalsValue) value.Locals = LocalsValue;
+                        if (oldVal_Locals != LocalsValue) value.Locals = LocalsValue;
                         continue;
                     case 36:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         var GlobalRewardTypesValue = value.GlobalRewardTypes;
                         var oldVal_GlobalRewardTypes = GlobalRewardTypesValue;
                         if (GlobalRewardTypesValue == null) GlobalRewardTypesValue = new global::System.Collections.Generic.List<global::Domain.GlobalRewardType>();
@@ -389,10 +389,10 @@
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             GlobalRewardTypesValue.Add(item);
                         } while (source.TryReadFieldHeader(fieldGlobalRewardTypes));
-                        if ((object)oldVal_GlobalRewardTypes != (object)GlobalRewardTypesValue) value.GlobalRewardTypes = GlobalRewardTypesValue;
+                        if (oldVal_GlobalRewardTypes != GlobalRewardTypesValue) value.GlobalRewardTypes = GlobalRewardTypesValue;
                         continue;
                     case 37:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         var NotificationTypesValue = value.NotificationTypes;
                         var oldVal_NotificationTypes = NotificationTypesValue;
                         if (NotificationTypesValue == null) NotificationTypesValue = new global::System.Collections.Generic.List<global::Domain.NotificationType>();
@@ -404,10 +404,10 @@
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             NotificationTypesValue.Add(item);
                         } while (source.TryReadFieldHeader(fieldNotificationTypes));
-                        if ((object)oldVal_NotificationTypes != (object)NotificationTypesValue) value.NotificationTypes = NotificationTypesValue;
+                        if (oldVal_NotificationTypes != NotificationTypesValue) value.NotificationTypes = NotificationTypesValue;
                         continue;
                     case 38:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         var ItemTypesValue = value.ItemTypes;
                         var oldVal_ItemTypes = ItemTypesValue;
                         // ItemTypes holds types from the Rpg namespace even though it sits on the
@@ -421,10 +421,10 @@
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             ItemTypesValue.Add(item);
                         } while (source.TryReadFieldHeader(fieldItemTypes));
-                        if ((object)oldVal_ItemTypes != (object)ItemTypesValue) value.ItemTypes = ItemTypesValue;
+                        if (oldVal_ItemTypes != ItemTypesValue) value.ItemTypes = ItemTypesValue;
                         continue;
                     case 39:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         var SkinTypesValue = value.SkinTypes;
                         var oldVal_SkinTypes = SkinTypesValue;
                         if (SkinTypesValue == null) SkinTypesValue = new global::System.Collections.Generic.List<global::Domain.SkinType>();
@@ -436,7 +436,7 @@
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             SkinTypesValue.Add(item);
                         } while (source.TryReadFieldHeader(fieldSkinTypes));
-                        if ((object)oldVal_SkinTypes != (object)SkinTypesValue) value.SkinTypes = SkinTypesValue;
+                        if (oldVal_SkinTypes != SkinTypesValue) value.SkinTypes = SkinTypesValue;
                         continue;
                     // Field 1001 carries the Combinat subtype's own fields as a nested message.
                     // When the current object is a plain GameData, a CombinatGameData is created
@@ -445,7 +445,7 @@
                     case 1001:
                         // A null value skips the conversion; the cast below then passes null and
                         // the subtype reader creates the instance itself.
-                        if ((object)value != null && !(value is global::Domain.Combinat.CombinatGameData))
+                        if (value != null && !(value is global::Domain.Combinat.CombinatGameData))
                         {
                             var combinatValue = new global::Domain.Combinat.CombinatGameData();
                             ProtoBuf.ProtoReader.NoteObject(combinatValue, source);
@@ -463,7 +463,7 @@
                     // Field 1002 works like 1001 but produces an RpgGameData. A message is
                     // expected to carry at most one of the two subtype fields.
                     case 1002:
-                        if ((object)value != null && !(value is global::Domain.Rpg.RpgGameData))
+                        if (value != null && !(value is global::Domain.Rpg.RpgGameData))
                         {
                             var rpgValue = new global::Domain.Rpg.RpgGameData();
                             ProtoBuf.ProtoReader.NoteObject(rpgValue, source);
@@ -476,12 +476,12 @@
                     // Unknown field numbers are skipped rather than failing, so data written with
                     // extra fields can still be read, although those values are dropped.
                     default:
-                        if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                         source.SkipField();
                         continue;
                 }
             // Ensures an empty or zero-length message still returns an instance.
-            if ((object)value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+            if (value == null) { value = new global::Domain.GameData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
             return value;
         }
         /// <summary>
@@ -503,13 +503,13 @@
                     default:
                         // The check runs before SkipField so that the failure is reported for the
                         // type itself rather than as a stream error.
-                        if ((object)value == null) ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::Domain.VoidDelegate));
+                        if (value == null) ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::Domain.VoidDelegate));
                         source.SkipField();
                         continue;
                 }
             // Also throws when the message is empty and no instance was supplied, so this reader
             // never returns null.
-            if ((object)value == null) ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::Domain.VoidDelegate));
+            if (value == null) ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::Domain.VoidDelegate));
             return value;
         }
         /// <summary>
@@ -528,11 +528,11 @@
             int fieldNumber; while ((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     default:
-                        if ((object)value == null) ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::Domain.ObjectDelegate));
+                        if (value == null) ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::Domain.ObjectDelegate));
                         source.SkipField();
                         continue;
                 }
-            if ((object)value == null) ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::Domain.ObjectDelegate));
+            if (value == null) ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::Domain.ObjectDelegate));
             return value;
         }
         /// <summary>
@@ -551,11 +551,11 @@
             int fieldNumber; while ((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     default:
-                        if ((object)value == null) ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::Domain.StringDelegate));
+                        if (value == null) ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::Domain.StringDelegate));
                         source.SkipField();
                         continue;
                 }
-            if ((object)value == null) ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::Domain.StringDelegate));
+            if (value == null) ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::Domain.StringDelegate));
             return value;
         }
         /// <summary>
@@ -574,11 +574,11 @@
             int fieldNumber; while ((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     default:
-                        if ((object)value == null) ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::Domain.GameStateObjectDelegate));
+                        if (value == null) ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::Domain.GameStateObjectDelegate));
                         source.SkipField();
                         continue;
                 }
-            if ((object)value == null) ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::Domain.GameStateObjectDelegate));
+            if (value == null) ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::Domain.GameStateObjectDelegate));
             return value;
         }
         /// <summary>

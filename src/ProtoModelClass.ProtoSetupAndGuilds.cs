@@ -5,10 +5,10 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel {
         // Only the exact ProtoClass type is accepted; a derived instance throws, because this
         // model defines no subtype fields for ProtoClass and such data could not be read back as
         // the derived type.
-        if (((object)obj).GetType() != typeof(global::Domain.ProtoSetup.ProtoClass))
+        if (obj.GetType() != typeof(global::Domain.ProtoSetup.ProtoClass))
                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
                       typeof(global::Domain.ProtoSetup.ProtoClass),
-                      ((object)obj).GetType());
+                      obj.GetType());
         // A null FullName writes no field at all, so on read the property keeps whatever the
         // constructor set rather than becoming null.
         ;string varFullName = obj.FullName;if (varFullName == null){}
@@ -86,7 +86,7 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
         source.ReadFieldHeader()) > 0)
             {switch (fieldNumber)
                 {case 1:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.ProtoSetup.ProtoClass tmp =
                                new global::Domain.ProtoSetup.ProtoClass();
                                // NoteObject registers the new instance with the reader before any
@@ -102,7 +102,7 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
                                   typedValue;
                      break;}
               case 2:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.ProtoSetup.ProtoClass tmp0 =
                                new global::Domain.ProtoSetup.ProtoClass();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -112,7 +112,7 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
                      obj.InheritanceDepth = typedValue0;
                      break;}
               case 3:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.ProtoSetup.ProtoClass tmp1 =
                                new global::Domain.ProtoSetup.ProtoClass();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -122,7 +122,7 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
                      obj.MaxMemberId = typedValue1;
                      break;}
               case 4:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.ProtoSetup.ProtoClass tmp2 =
                                new global::Domain.ProtoSetup.ProtoClass();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -132,7 +132,7 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
                      obj.MaxSubtypeId = typedValue2;
                      break;}
               case 5:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.ProtoSetup.ProtoClass tmp3 =
                                new global::Domain.ProtoSetup.ProtoClass();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -166,12 +166,12 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
 
                      // The property setter runs only when a new list had to be created, leaving an
                      // existing list instance in place.
-                     if ((object)original != (object)typedValue3)
+                     if (original != typedValue3)
                            obj.Members =
                                   typedValue3;
                      break;}
               case 6:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.ProtoSetup.ProtoClass tmp6 =
                                new global::Domain.ProtoSetup.ProtoClass();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -200,12 +200,12 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
                                                            source.TryReadFieldHeader(
                                                                  tmp7));
 
-                     if ((object)original0 != (object)typedValue4)
+                     if (original0 != typedValue4)
                            obj.Subtypes =
                                   typedValue4;
                      break;}
               default:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.ProtoSetup.ProtoClass tmp9 =
                                new global::Domain.ProtoSetup.ProtoClass();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -216,7 +216,7 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
                      source.SkipField();
                      break;}}}
         // An empty message with no fields still yields a fresh ProtoClass, never null.
-        if ((object)obj == null)
+        if (obj == null)
                {global::Domain.ProtoSetup.ProtoClass tmp10 =
                       new global::Domain.ProtoSetup.ProtoClass();
                       ProtoBuf.ProtoReader.NoteObject(
@@ -232,10 +232,10 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
   global::Domain.ProtoSetup.ProtoDataMember obj,
   ProtoBuf.ProtoWriter dest)
       {
-        if (((object)obj).GetType() != typeof(global::Domain.ProtoSetup.ProtoDataMember))
+        if (obj.GetType() != typeof(global::Domain.ProtoSetup.ProtoDataMember))
                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
                       typeof(global::Domain.ProtoSetup.ProtoDataMember),
-                      ((object)obj).GetType());
+                      obj.GetType());
         ;string varName = obj.Name;if (varName == null){}
 else
 {{
@@ -259,7 +259,7 @@ dest);
         source.ReadFieldHeader()) > 0)
             {switch (fieldNumber)
                 {case 1:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.ProtoSetup.ProtoDataMember tmp =
                                new global::Domain.ProtoSetup.ProtoDataMember();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -271,7 +271,7 @@ dest);
                                   typedValue;
                      break;}
               case 2:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.ProtoSetup.ProtoDataMember tmp0 =
                                new global::Domain.ProtoSetup.ProtoDataMember();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -281,7 +281,7 @@ dest);
                      obj.Index = typedValue0;
                      break;}
               default:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.ProtoSetup.ProtoDataMember tmp1 =
                                new global::Domain.ProtoSetup.ProtoDataMember();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -289,7 +289,7 @@ dest);
                               obj = tmp1;}
                      source.SkipField();
                      break;}}}
-        if ((object)obj == null)
+        if (obj == null)
                {global::Domain.ProtoSetup.ProtoDataMember tmp2 =
                       new global::Domain.ProtoSetup.ProtoDataMember();
                       ProtoBuf.ProtoReader.NoteObject(
@@ -304,10 +304,10 @@ dest);
   private static void Write(global::Domain.ProtoSetup.ProtoMetaData
   obj, ProtoBuf.ProtoWriter dest)
       {
-        if (((object)obj).GetType() != typeof(global::Domain.ProtoSetup.ProtoMetaData))
+        if (obj.GetType() != typeof(global::Domain.ProtoSetup.ProtoMetaData))
                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
                       typeof(global::Domain.ProtoSetup.ProtoMetaData),
-                      ((object)obj).GetType());
+                      obj.GetType());
         ;System.Collections.Generic.List<global::Domain.ProtoSetup.ProtoClass> varClasses = obj.Classes;if (varClasses == null){}
 else
 {{
@@ -333,7 +333,7 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
         source.ReadFieldHeader()) > 0)
             {switch (fieldNumber)
                 {case 1:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.ProtoSetup.ProtoMetaData tmp =
                                new global::Domain.ProtoSetup.ProtoMetaData();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -362,12 +362,12 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
                                                            source.TryReadFieldHeader(
                                                                  tmp0));
 
-                     if ((object)original != (object)typedValue)
+                     if (original != typedValue)
                            obj.Classes =
                                   typedValue;
                      break;}
               default:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.ProtoSetup.ProtoMetaData tmp2 =
                                new global::Domain.ProtoSetup.ProtoMetaData();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -375,7 +375,7 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
                               obj = tmp2;}
                      source.SkipField();
                      break;}}}
-        if ((object)obj == null)
+        if (obj == null)
                {global::Domain.ProtoSetup.ProtoMetaData tmp3 =
                       new global::Domain.ProtoSetup.ProtoMetaData();
                       ProtoBuf.ProtoReader.NoteObject(
@@ -390,10 +390,10 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
   global::Domain.ProtoSetup.ProtoSubtype obj,
   ProtoBuf.ProtoWriter dest)
       {
-        if (((object)obj).GetType() != typeof(global::Domain.ProtoSetup.ProtoSubtype))
+        if (obj.GetType() != typeof(global::Domain.ProtoSetup.ProtoSubtype))
                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
                       typeof(global::Domain.ProtoSetup.ProtoSubtype),
-                      ((object)obj).GetType());
+                      obj.GetType());
         ;string varChildFullName = obj.ChildFullName;if (varChildFullName == null){}
 else
 {{
@@ -417,7 +417,7 @@ dest);
         source.ReadFieldHeader()) > 0)
             {switch (fieldNumber)
                 {case 1:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.ProtoSetup.ProtoSubtype tmp =
                                new global::Domain.ProtoSetup.ProtoSubtype();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -429,7 +429,7 @@ dest);
                                   typedValue;
                      break;}
               case 2:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.ProtoSetup.ProtoSubtype tmp0 =
                                new global::Domain.ProtoSetup.ProtoSubtype();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -439,7 +439,7 @@ dest);
                      obj.SubtypeId = typedValue0;
                      break;}
               default:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.ProtoSetup.ProtoSubtype tmp1 =
                                new global::Domain.ProtoSetup.ProtoSubtype();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -447,7 +447,7 @@ dest);
                               obj = tmp1;}
                      source.SkipField();
                      break;}}}
-        if ((object)obj == null)
+        if (obj == null)
                {global::Domain.ProtoSetup.ProtoSubtype tmp2 =
                       new global::Domain.ProtoSetup.ProtoSubtype();
                       ProtoBuf.ProtoReader.NoteObject(
@@ -462,8 +462,8 @@ dest);
         // base fields then follow at the outer level, so a reader sees the subtype marker first
         // and can switch the instance type before filling base members.
         global::Domain.Vhorse.VhorseFullGuild tmp7 =
-               ((object)obj) as global::Domain.Vhorse.VhorseFullGuild;
-      if (((object)obj) is global::Domain.Vhorse.VhorseFullGuild)
+               obj as global::Domain.Vhorse.VhorseFullGuild;
+      if (obj is global::Domain.Vhorse.VhorseFullGuild)
             {ProtoBuf.ProtoWriter.WriteFieldHeader(1001,
             ProtoBuf.WireType.String, dest);
             ProtoBuf.SubItemToken token =
@@ -472,10 +472,10 @@ dest);
 
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);}
       else
-            {if (((object)obj).GetType() != typeof(global::Domain.Guilds.FullGuild))
+            {if (obj.GetType() != typeof(global::Domain.Guilds.FullGuild))
                   ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
                          typeof(global::Domain.Guilds.FullGuild),
-                         ((object)obj).GetType());}
+                         obj.GetType());}
 
       // Data is written as a nested Guild message under field 1, so the Guild writer's own subtype
       // handling applies inside it.
@@ -545,7 +545,7 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
         source.ReadFieldHeader()) > 0)
             {switch (fieldNumber)
                 {case 1:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.Guilds.FullGuild tmp =
                                new global::Domain.Guilds.FullGuild();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -565,12 +565,12 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
                                    tmp0,
                                    source);
                             if (
-                            (object)typedValue
+                            typedValue
                             != null)
                                    obj.Data =
                                           typedValue;break;}
               case 2:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.Guilds.FullGuild tmp1 =
                                new global::Domain.Guilds.FullGuild();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -601,12 +601,12 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
                                                            source.TryReadFieldHeader(
                                                                  tmp2));
 
-                     if ((object)original != (object)typedValue0)
+                     if (original != typedValue0)
                            obj.Members =
                                   typedValue0;
                      break;}
               case 3:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.Guilds.FullGuild tmp4 =
                                new global::Domain.Guilds.FullGuild();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -635,12 +635,12 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
                                                            source.TryReadFieldHeader(
                                                                  tmp5));
 
-                     if ((object)original0 != (object)typedValue1)
+                     if (original0 != typedValue1)
                            obj.Tiers =
                                   typedValue1;
                      break;}
               case 4:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.Guilds.FullGuild tmp7 =
                                new global::Domain.Guilds.FullGuild();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -669,12 +669,12 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
                                                            source.TryReadFieldHeader(
                                                                  tmp8));
 
-                     if ((object)original1 != (object)typedValue2)
+                     if (original1 != typedValue2)
                            obj.Applications =
                                   typedValue2;
                      break;}
               case 1001:
-                   {if ((object)obj != null && !(((object)obj) is global::Domain.Vhorse.VhorseFullGuild))
+                   {if (obj != null && !(obj is global::Domain.Vhorse.VhorseFullGuild))
                          {global::Domain.Guilds.FullGuild tmp10 =
                                 obj;
                                 global::Domain.Vhorse.VhorseFullGuild tmp11 =
@@ -708,7 +708,7 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
                             obj =
                             tmp13;break;}
               default:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.Guilds.FullGuild tmp14 =
                                new global::Domain.Guilds.FullGuild();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -716,7 +716,7 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
                               obj = tmp14;}
                      source.SkipField();
                      break;}}}
-        if ((object)obj == null)
+        if (obj == null)
                {global::Domain.Guilds.FullGuild tmp15 =
                       new global::Domain.Guilds.FullGuild();
                       ProtoBuf.ProtoReader.NoteObject(
@@ -730,8 +730,8 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
         // Same subtype layout as FullGuild: a VhorseGuild writes its own fields inside field
         // 1001 first, then the Guild base fields 1 to 7 follow at this level.
         global::Domain.Vhorse.VhorseGuild tmp =
-               ((object)obj) as global::Domain.Vhorse.VhorseGuild;
-      if (((object)obj) is global::Domain.Vhorse.VhorseGuild)
+               obj as global::Domain.Vhorse.VhorseGuild;
+      if (obj is global::Domain.Vhorse.VhorseGuild)
             {ProtoBuf.ProtoWriter.WriteFieldHeader(1001,
             ProtoBuf.WireType.String, dest);
             ProtoBuf.SubItemToken token =
@@ -740,10 +740,10 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
 
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);}
       else
-            {if (((object)obj).GetType() != typeof(global::Domain.Guilds.Guild))
+            {if (obj.GetType() != typeof(global::Domain.Guilds.Guild))
                   ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
                          typeof(global::Domain.Guilds.Guild),
-                         ((object)obj).GetType());}
+                         obj.GetType());}
 
       // Id, OwnerId and Money are 64-bit varints and are always written, even when zero.
       long varId = obj.Id;
@@ -803,7 +803,7 @@ dest);
         source.ReadFieldHeader()) > 0)
             {switch (fieldNumber)
                 {case 1:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.Guilds.Guild tmp =
                                new global::Domain.Guilds.Guild();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -813,7 +813,7 @@ dest);
                      obj.Id = typedValue;
                      break;}
               case 2:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.Guilds.Guild tmp0 =
                                new global::Domain.Guilds.Guild();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -825,7 +825,7 @@ dest);
                                   typedValue0;
                      break;}
               case 3:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.Guilds.Guild tmp1 =
                                new global::Domain.Guilds.Guild();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -835,7 +835,7 @@ dest);
                      obj.OwnerId = typedValue1;
                      break;}
               case 4:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.Guilds.Guild tmp2 =
                                new global::Domain.Guilds.Guild();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -847,7 +847,7 @@ dest);
                                   typedValue2;
                      break;}
               case 5:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.Guilds.Guild tmp3 =
                                new global::Domain.Guilds.Guild();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -857,7 +857,7 @@ dest);
                      obj.GuildTypeId = typedValue3;
                      break;}
               case 6:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.Guilds.Guild tmp4 =
                                new global::Domain.Guilds.Guild();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -869,7 +869,7 @@ dest);
                                   typedValue4;
                      break;}
               case 7:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.Guilds.Guild tmp5 =
                                new global::Domain.Guilds.Guild();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -879,7 +879,7 @@ dest);
                      obj.Money = typedValue5;
                      break;}
               case 1001:
-                   {if ((object)obj != null && !(((object)obj) is global::Domain.Vhorse.VhorseGuild))
+                   {if (obj != null && !(obj is global::Domain.Vhorse.VhorseGuild))
                          {global::Domain.Guilds.Guild tmp6 =
                                 obj;
                                 global::Domain.Vhorse.VhorseGuild tmp7 =
@@ -909,7 +909,7 @@ dest);
                             obj =
                             tmp9;break;}
               default:
-                   {if ((object)obj == null)
+                   {if (obj == null)
                         {global::Domain.Guilds.Guild tmp10 =
                                new global::Domain.Guilds.Guild();
                                ProtoBuf.ProtoReader.NoteObject(
@@ -917,7 +917,7 @@ dest);
                               obj = tmp10;}
                      source.SkipField();
                      break;}}}
-        if ((object)obj == null)
+        if (obj == null)
                {global::Domain.Guilds.Guild tmp11 =
                       new global::Domain.Guilds.Guild();
                       ProtoBuf.ProtoReader.NoteObject(
@@ -932,10 +932,10 @@ dest);
   private static void Write(
   global::Domain.Guilds.GuildAction obj, ProtoBuf.ProtoWriter dest)
       {
-        if (((object)obj).GetType() != typeof(global::Domain.Guilds.GuildAction))
+        if (obj.GetType() != typeof(global::Domain.Guilds.GuildAction))
                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
                       typeof(global::Domain.Guilds.GuildAction),
-                      ((object)obj).GetType());
+                      obj.GetType());
     }
   /// <summary>
   /// Every field in a GuildAction message is skipped, so reading always yields a default instance
@@ -948,14 +948,14 @@ dest);
         int fieldNumber;
         while ((fieldNumber =
         source.ReadFieldHeader()) > 0)
-                    {if ((object)obj == null)
+                    {if (obj == null)
                         {global::Domain.Guilds.GuildAction tmp =
                                new global::Domain.Guilds.GuildAction();
                                ProtoBuf.ProtoReader.NoteObject(
                                       tmp, source);
                               obj = tmp;}
                      source.SkipField();}
-        if ((object)obj == null)
+        if (obj == null)
                {global::Domain.Guilds.GuildAction tmp0 =
                       new global::Domain.Guilds.GuildAction();
                       ProtoBuf.ProtoReader.NoteObject(

@@ -65,7 +65,7 @@ public sealed partial class ProtoModelClass : TypeModel
                     } while (source.TryReadFieldHeader(keyAlignmentTypes));
                     // If the list was already on obj it was filled in place, so the reference is
                     // nulled to skip the setter. Only a newly created list needs assigning.
-                    tmpAlignmentTypes = oldAlignmentTypes == (object)tmpAlignmentTypes ? null : tmpAlignmentTypes;
+                    tmpAlignmentTypes = oldAlignmentTypes == tmpAlignmentTypes ? null : tmpAlignmentTypes;
                     // On a second pass the property already holds the list made on the first pass.
                     // Later entries therefore land in that same list. Example: 3 existing items
                     // plus 2 read gives 5 items with no setter call.
@@ -88,7 +88,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenArmorTypes, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyArmorTypes));
-                    tmpArmorTypes = oldArmorTypes == (object)tmpArmorTypes ? null : tmpArmorTypes;
+                    tmpArmorTypes = oldArmorTypes == tmpArmorTypes ? null : tmpArmorTypes;
                     if (tmpArmorTypes != null) obj.ArmorTypes = tmpArmorTypes;
                     continue;
                 // Fields 203 and 204 follow the same pattern, for bridge and fence types.
@@ -106,7 +106,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenBridgeTypes, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyBridgeTypes));
-                    tmpBridgeTypes = oldBridgeTypes == (object)tmpBridgeTypes ? null : tmpBridgeTypes;
+                    tmpBridgeTypes = oldBridgeTypes == tmpBridgeTypes ? null : tmpBridgeTypes;
                     if (tmpBridgeTypes != null) obj.BridgeTypes = tmpBridgeTypes;
                     continue;
                 case 204:
@@ -123,7 +123,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenFenceTypes, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyFenceTypes));
-                    tmpFenceTypes = oldFenceTypes == (object)tmpFenceTypes ? null : tmpFenceTypes;
+                    tmpFenceTypes = oldFenceTypes == tmpFenceTypes ? null : tmpFenceTypes;
                     if (tmpFenceTypes != null) obj.FenceTypes = tmpFenceTypes;
                     continue;
                 // Field 205 follows the same pattern. Entries separated by other fields still end
@@ -142,7 +142,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenCreatureTypes, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyCreatureTypes));
-                    tmpCreatureTypes = oldCreatureTypes == (object)tmpCreatureTypes ? null : tmpCreatureTypes;
+                    tmpCreatureTypes = oldCreatureTypes == tmpCreatureTypes ? null : tmpCreatureTypes;
                     if (tmpCreatureTypes != null) obj.CreatureTypes = tmpCreatureTypes;
                     continue;
                 case 206:
@@ -159,7 +159,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenFactionCategories, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyFactionCategories));
-                    tmpFactionCategories = oldFactionCategories == (object)tmpFactionCategories ? null : tmpFactionCategories;
+                    tmpFactionCategories = oldFactionCategories == tmpFactionCategories ? null : tmpFactionCategories;
                     if (tmpFactionCategories != null) obj.FactionCategories = tmpFactionCategories;
                     continue;
                 case 207:
@@ -176,7 +176,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenFactionStubs, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyFactionStubs));
-                    tmpFactionStubs = oldFactionStubs == (object)tmpFactionStubs ? null : tmpFactionStubs;
+                    tmpFactionStubs = oldFactionStubs == tmpFactionStubs ? null : tmpFactionStubs;
                     if (tmpFactionStubs != null) obj.FactionStubs = tmpFactionStubs;
                     continue;
                 // Field 208 follows the same pattern, for job types.
@@ -194,7 +194,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenJobTypes, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyJobTypes));
-                    tmpJobTypes = oldJobTypes == (object)tmpJobTypes ? null : tmpJobTypes;
+                    tmpJobTypes = oldJobTypes == tmpJobTypes ? null : tmpJobTypes;
                     if (tmpJobTypes != null) obj.JobTypes = tmpJobTypes;
                     continue;
                 // Fields 209 and 210 are separate lists, monster types and monster wander types.
@@ -213,7 +213,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenMonsterTypes, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyMonsterTypes));
-                    tmpMonsterTypes = oldMonsterTypes == (object)tmpMonsterTypes ? null : tmpMonsterTypes;
+                    tmpMonsterTypes = oldMonsterTypes == tmpMonsterTypes ? null : tmpMonsterTypes;
                     if (tmpMonsterTypes != null) obj.MonsterTypes = tmpMonsterTypes;
                     continue;
                 case 210:
@@ -230,7 +230,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenMonsterWanderTypes, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyMonsterWanderTypes));
-                    tmpMonsterWanderTypes = oldMonsterWanderTypes == (object)tmpMonsterWanderTypes ? null : tmpMonsterWanderTypes;
+                    tmpMonsterWanderTypes = oldMonsterWanderTypes == tmpMonsterWanderTypes ? null : tmpMonsterWanderTypes;
                     if (tmpMonsterWanderTypes != null) obj.MonsterWanderTypes = tmpMonsterWanderTypes;
                     continue;
                 // Field 211's elements are Domain.NameList from the Domain namespace, not
@@ -249,7 +249,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenNameLists, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyNameLists));
-                    tmpNameLists = oldNameLists == (object)tmpNameLists ? null : tmpNameLists;
+                    tmpNameLists = oldNameLists == tmpNameLists ? null : tmpNameLists;
                     if (tmpNameLists != null) obj.NameLists = tmpNameLists;
                     continue;
                 // Field 212 follows the same pattern, for race types.
@@ -267,7 +267,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenRaceTypes, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyRaceTypes));
-                    tmpRaceTypes = oldRaceTypes == (object)tmpRaceTypes ? null : tmpRaceTypes;
+                    tmpRaceTypes = oldRaceTypes == tmpRaceTypes ? null : tmpRaceTypes;
                     if (tmpRaceTypes != null) obj.RaceTypes = tmpRaceTypes;
                     continue;
                 case 213:
@@ -284,7 +284,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenReligionTypes, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyReligionTypes));
-                    tmpReligionTypes = oldReligionTypes == (object)tmpReligionTypes ? null : tmpReligionTypes;
+                    tmpReligionTypes = oldReligionTypes == tmpReligionTypes ? null : tmpReligionTypes;
                     if (tmpReligionTypes != null) obj.ReligionTypes = tmpReligionTypes;
                     continue;
                 // Fields 214 and 215 are separate lists, stat types and derived stats. Each is
@@ -303,7 +303,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenStatTypes, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyStatTypes));
-                    tmpStatTypes = oldStatTypes == (object)tmpStatTypes ? null : tmpStatTypes;
+                    tmpStatTypes = oldStatTypes == tmpStatTypes ? null : tmpStatTypes;
                     if (tmpStatTypes != null) obj.StatTypes = tmpStatTypes;
                     continue;
                 case 215:
@@ -320,7 +320,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenDerivedStats, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyDerivedStats));
-                    tmpDerivedStats = oldDerivedStats == (object)tmpDerivedStats ? null : tmpDerivedStats;
+                    tmpDerivedStats = oldDerivedStats == tmpDerivedStats ? null : tmpDerivedStats;
                     if (tmpDerivedStats != null) obj.DerivedStats = tmpDerivedStats;
                     continue;
                 case 216:
@@ -337,7 +337,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenEffectTypes, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyEffectTypes));
-                    tmpEffectTypes = oldEffectTypes == (object)tmpEffectTypes ? null : tmpEffectTypes;
+                    tmpEffectTypes = oldEffectTypes == tmpEffectTypes ? null : tmpEffectTypes;
                     if (tmpEffectTypes != null) obj.EffectTypes = tmpEffectTypes;
                     continue;
                 case 217:
@@ -354,7 +354,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenElementTypes, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyElementTypes));
-                    tmpElementTypes = oldElementTypes == (object)tmpElementTypes ? null : tmpElementTypes;
+                    tmpElementTypes = oldElementTypes == tmpElementTypes ? null : tmpElementTypes;
                     if (tmpElementTypes != null) obj.ElementTypes = tmpElementTypes;
                     continue;
                 // Fields 218 to 220 each fill their own spell-related list. Order between them in
@@ -373,7 +373,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenSpellCategories, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keySpellCategories));
-                    tmpSpellCategories = oldSpellCategories == (object)tmpSpellCategories ? null : tmpSpellCategories;
+                    tmpSpellCategories = oldSpellCategories == tmpSpellCategories ? null : tmpSpellCategories;
                     if (tmpSpellCategories != null) obj.SpellCategories = tmpSpellCategories;
                     continue;
                 case 219:
@@ -390,7 +390,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenSpellTargets, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keySpellTargets));
-                    tmpSpellTargets = oldSpellTargets == (object)tmpSpellTargets ? null : tmpSpellTargets;
+                    tmpSpellTargets = oldSpellTargets == tmpSpellTargets ? null : tmpSpellTargets;
                     if (tmpSpellTargets != null) obj.SpellTargets = tmpSpellTargets;
                     continue;
                 case 220:
@@ -407,7 +407,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenSpellTypes, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keySpellTypes));
-                    tmpSpellTypes = oldSpellTypes == (object)tmpSpellTypes ? null : tmpSpellTypes;
+                    tmpSpellTypes = oldSpellTypes == tmpSpellTypes ? null : tmpSpellTypes;
                     if (tmpSpellTypes != null) obj.SpellTypes = tmpSpellTypes;
                     continue;
                 case 221:
@@ -424,7 +424,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenEquipSlots, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyEquipSlots));
-                    tmpEquipSlots = oldEquipSlots == (object)tmpEquipSlots ? null : tmpEquipSlots;
+                    tmpEquipSlots = oldEquipSlots == tmpEquipSlots ? null : tmpEquipSlots;
                     if (tmpEquipSlots != null) obj.EquipSlots = tmpEquipSlots;
                     continue;
                 // Field 223 follows field 221. A number with no case here, such as 222, reaches
@@ -443,7 +443,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenItemCategories, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyItemCategories));
-                    tmpItemCategories = oldItemCategories == (object)tmpItemCategories ? null : tmpItemCategories;
+                    tmpItemCategories = oldItemCategories == tmpItemCategories ? null : tmpItemCategories;
                     if (tmpItemCategories != null) obj.ItemCategories = tmpItemCategories;
                     continue;
                 case 224:
@@ -460,7 +460,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenRecipes, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyRecipes));
-                    tmpRecipes = oldRecipes == (object)tmpRecipes ? null : tmpRecipes;
+                    tmpRecipes = oldRecipes == tmpRecipes ? null : tmpRecipes;
                     if (tmpRecipes != null) obj.Recipes = tmpRecipes;
                     continue;
                 // Field 225 fills Quests with the same append-or-create rules.
@@ -478,7 +478,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenQuests, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyQuests));
-                    tmpQuests = oldQuests == (object)tmpQuests ? null : tmpQuests;
+                    tmpQuests = oldQuests == tmpQuests ? null : tmpQuests;
                     if (tmpQuests != null) obj.Quests = tmpQuests;
                     continue;
                 case 226:
@@ -495,7 +495,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenWorldSimActionTypes, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyWorldSimActionTypes));
-                    tmpWorldSimActionTypes = oldWorldSimActionTypes == (object)tmpWorldSimActionTypes ? null : tmpWorldSimActionTypes;
+                    tmpWorldSimActionTypes = oldWorldSimActionTypes == tmpWorldSimActionTypes ? null : tmpWorldSimActionTypes;
                     if (tmpWorldSimActionTypes != null) obj.WorldSimActionTypes = tmpWorldSimActionTypes;
                     continue;
                 // Field 227 follows the same pattern, for world stubs.
@@ -513,7 +513,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenWorldStubs, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyWorldStubs));
-                    tmpWorldStubs = oldWorldStubs == (object)tmpWorldStubs ? null : tmpWorldStubs;
+                    tmpWorldStubs = oldWorldStubs == tmpWorldStubs ? null : tmpWorldStubs;
                     if (tmpWorldStubs != null) obj.WorldStubs = tmpWorldStubs;
                     continue;
                 case 228:
@@ -530,7 +530,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenZoneTypes, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyZoneTypes));
-                    tmpZoneTypes = oldZoneTypes == (object)tmpZoneTypes ? null : tmpZoneTypes;
+                    tmpZoneTypes = oldZoneTypes == tmpZoneTypes ? null : tmpZoneTypes;
                     if (tmpZoneTypes != null) obj.ZoneTypes = tmpZoneTypes;
                     continue;
                 case 229:
@@ -547,7 +547,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenLocationTypes, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyLocationTypes));
-                    tmpLocationTypes = oldLocationTypes == (object)tmpLocationTypes ? null : tmpLocationTypes;
+                    tmpLocationTypes = oldLocationTypes == tmpLocationTypes ? null : tmpLocationTypes;
                     if (tmpLocationTypes != null) obj.LocationTypes = tmpLocationTypes;
                     continue;
                 case 230:
@@ -564,7 +564,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenPlantTypes, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyPlantTypes));
-                    tmpPlantTypes = oldPlantTypes == (object)tmpPlantTypes ? null : tmpPlantTypes;
+                    tmpPlantTypes = oldPlantTypes == tmpPlantTypes ? null : tmpPlantTypes;
                     if (tmpPlantTypes != null) obj.PlantTypes = tmpPlantTypes;
                     continue;
                 // Fields 230 to 233 are the terrain lists: plants, rocks, trees and textures. Each
@@ -583,7 +583,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenRockTypes, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyRockTypes));
-                    tmpRockTypes = oldRockTypes == (object)tmpRockTypes ? null : tmpRockTypes;
+                    tmpRockTypes = oldRockTypes == tmpRockTypes ? null : tmpRockTypes;
                     if (tmpRockTypes != null) obj.RockTypes = tmpRockTypes;
                     continue;
                 case 232:
@@ -600,7 +600,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenTreeTypes, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyTreeTypes));
-                    tmpTreeTypes = oldTreeTypes == (object)tmpTreeTypes ? null : tmpTreeTypes;
+                    tmpTreeTypes = oldTreeTypes == tmpTreeTypes ? null : tmpTreeTypes;
                     if (tmpTreeTypes != null) obj.TreeTypes = tmpTreeTypes;
                     continue;
                 case 233:
@@ -617,7 +617,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         ProtoReader.EndSubItem(tokenTextureTypes, source);
                         tmp.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyTextureTypes));
-                    tmpTextureTypes = oldTextureTypes == (object)tmpTextureTypes ? null : tmpTextureTypes;
+                    tmpTextureTypes = oldTextureTypes == tmpTextureTypes ? null : tmpTextureTypes;
                     if (tmpTextureTypes != null) obj.TextureTypes = tmpTextureTypes;
                     continue;
                 // Field 2001 carries the fields of the VhorseGameData edition as a nested message.

@@ -13,7 +13,7 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel {
     // first field of the message. An "is" test also matches any class derived from the tested
     // type. So a new subtype deriving from one of these must be tested above its base, or it will
     // be written under the base's field number.
-    if((value is Domain.Vhorse.VhorseGameData))
+    if(value is Domain.Vhorse.VhorseGameData)
     {
       Domain.Vhorse.VhorseGameData vhorseData = (Domain.Vhorse.VhorseGameData)value;
       // 2001 tags the sub-message as VhorseGameData. The number is the only thing on the wire that
@@ -27,7 +27,7 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel {
       Write(vhorseData, writer);
       global::ProtoBuf.ProtoWriter.EndSubItem(vhorseToken, writer);
     }
-    else if((value is Domain.Genrpg.GenrpgGameData))
+    else if(value is Domain.Genrpg.GenrpgGameData)
     {
       Domain.Genrpg.GenrpgGameData genrpgData = (Domain.Genrpg.GenrpgGameData)value;
       // 2002 tags the sub-message as GenrpgGameData. It must stay distinct from 2001 and from
@@ -39,9 +39,9 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel {
       Write(genrpgData, writer);
       global::ProtoBuf.ProtoWriter.EndSubItem(genrpgToken, writer);
     }
-    else if(((object)value).GetType() != typeof(Domain.Rpg.RpgGameData))
+    else if(value.GetType() != typeof(Domain.Rpg.RpgGameData))
     {
-      ThrowUnexpectedSubtype(typeof(Domain.Rpg.RpgGameData), ((object)value).GetType());
+      ThrowUnexpectedSubtype(typeof(Domain.Rpg.RpgGameData), value.GetType());
     }
     // Each list is written as a repeated field: one length-delimited entry per element with the
     // same field number, in list order. A null list and an empty list both write nothing, so a

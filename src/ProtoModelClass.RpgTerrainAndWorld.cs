@@ -31,7 +31,7 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel {
 			List<Domain.NameValue> list = obj.ZoneIdList;
 			// Each zone entry gets its own field 4 header and length-prefixed sub-message, in list
 			// order, which the reader preserves.
-			foreach(Domain.NameValue tmp in (List<Domain.NameValue>)list) {
+			foreach(Domain.NameValue tmp in list) {
 				ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
 				SubItemToken tok = ProtoWriter.StartSubItem(tmp, dest);
 				Write(tmp, dest);
@@ -109,7 +109,7 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel {
 					// Only assigns the list back when a new one was created; if the object already
 					// held a list, items were appended to it in place and the same reference is
 					// kept.
-					var newVal = ((object)oldVal == (object)tmp) ? null : tmp;
+					var newVal = (oldVal == tmp) ? null : tmp;
 					if(newVal != null)  obj.ZoneIdList = newVal;
 				}
 				break;
@@ -301,7 +301,7 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel {
 		// cost three headers plus their varints.
 		if(obj.AdjacentVerts != null) { // AdjacentVerts
 			List<int> list = obj.AdjacentVerts;
-			foreach(int tmp in (List<int>)list) {
+			foreach(int tmp in list) {
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
@@ -386,7 +386,7 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel {
 					// As with the zone list, a list already on the object is extended in place,
 					// and the property setter is only called when this reader had to create the
 					// list.
-					var newVal = ((object)oldVal == (object)tmp) ? null : tmp;
+					var newVal = (oldVal == tmp) ? null : tmp;
 					if(newVal != null)  obj.AdjacentVerts = newVal;
 				}
 				break;
@@ -798,7 +798,7 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel {
 		// writes none.
 		if(obj.Maps != null) { // Maps
 			List<Domain.Map> list = obj.Maps;
-			foreach(Domain.Map tmp in (List<Domain.Map>)list) {
+			foreach(Domain.Map tmp in list) {
 				ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
 				SubItemToken tok = ProtoWriter.StartSubItem(tmp, dest);
 				Write(tmp, dest);

@@ -134,7 +134,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         // Assign back only when a new list was created because the property was
                         // null. An existing list was filled in place, and assigning it again would
                         // be redundant for a setter that copies or raises change logic.
-                        if ((object)tmp2_Equipment != (object)lst_Equipment) instance.Equipment = lst_Equipment; continue;}
+                        if (tmp2_Equipment != lst_Equipment) instance.Equipment = lst_Equipment; continue;}
                     case 4:
                         if (instance == null) {instance = new global::Domain.Vhorse.VhorseCharacterPublicView(); ProtoReader.NoteObject(instance, reader);}
 {global::System.Collections.Generic.IList<global::Domain.Vhorse.VhorseCharacterSkinTypes> lst_SkinTypes = instance.SkinTypes;var tmp2_SkinTypes = lst_SkinTypes;if(lst_SkinTypes == null) lst_SkinTypes = new System.Collections.Generic.List<global::Domain.Vhorse.VhorseCharacterSkinTypes>();
@@ -142,7 +142,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         // number. A later, non-adjacent run of field 4 enters this case again and
                         // appends to the same list.
                         int fieldNumber = reader.FieldNumber; do { SubItemToken token_SkinTypes = ProtoReader.StartSubItem(reader); var item = Read((global::Domain.Vhorse.VhorseCharacterSkinTypes)null, reader); ProtoReader.EndSubItem(token_SkinTypes, reader); lst_SkinTypes.Add(item);} while (reader.TryReadFieldHeader(fieldNumber));
-                        if ((object)tmp2_SkinTypes != (object)lst_SkinTypes) instance.SkinTypes = lst_SkinTypes; continue;}
+                        if (tmp2_SkinTypes != lst_SkinTypes) instance.SkinTypes = lst_SkinTypes; continue;}
                     default:
                         if (instance == null) {instance = new global::Domain.Vhorse.VhorseCharacterPublicView(); ProtoReader.NoteObject(instance, reader);}
 {reader.SkipField(); continue;}

@@ -59,7 +59,7 @@ return instance;
     {
         // Only the exact type is serialised here; a subclass would lose its own members, so the
         // call throws instead.
-        if((object)instance.GetType() != typeof(Domain.Vhorse.VhorseGame)) TypeModel.ThrowUnexpectedSubtype(typeof(Domain.Vhorse.VhorseGame), instance.GetType());
+        if(instance.GetType() != typeof(Domain.Vhorse.VhorseGame)) TypeModel.ThrowUnexpectedSubtype(typeof(Domain.Vhorse.VhorseGame), instance.GetType());
     }
     /// <summary>
     /// Every field of the game record is skipped, so reading always produces a default object.
@@ -87,7 +87,7 @@ return instance;
     /// </summary>
     private static void Write(Domain.Vhorse.VhorseGameData instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != typeof(Domain.Vhorse.VhorseGameData)) TypeModel.ThrowUnexpectedSubtype(typeof(Domain.Vhorse.VhorseGameData), instance.GetType());
+        if(instance.GetType() != typeof(Domain.Vhorse.VhorseGameData)) TypeModel.ThrowUnexpectedSubtype(typeof(Domain.Vhorse.VhorseGameData), instance.GetType());
         List<Domain.Vhorse.BreedType> _breedTypes = instance.BreedTypes;
         // A null list writes nothing, and so does an empty one; a reader cannot tell the two
         // apart. Each element gets its own header with the same field number, as protobuf requires
