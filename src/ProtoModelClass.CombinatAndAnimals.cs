@@ -144,12 +144,11 @@ public sealed partial class ProtoModelClass : TypeModel
                 // The merged array has the existing length plus the new count. For example, an
                 // existing {4, 7} followed by a packed block {1, 2, 3} gives {4, 7, 1, 2, 3}. With
                 // a null existing array, only the new values are kept.
-                var terrain2 = terrain1;
                 int num5;
                 if (terrain1 == null)
                     num5 = 0;
                 else
-                    num5 = terrain2.Length;
+                    num5 = terrain1.Length;
                 num3 = num5;
                 var array = new int[num5 + numList.Count];
                 if (num3 != 0)
@@ -289,7 +288,6 @@ public sealed partial class ProtoModelClass : TypeModel
                         var num2 = b.FieldNumber;
                         do
                         {
-                            var combinatAiList1 = combinatAiS;
                             var subItemToken = ProtoBuf.ProtoReader.StartSubItem(b);
                             // AI entries are read through the CombinatBaseData reader and then
                             // cast. If the stream produces a CombinatBaseData that is not a
@@ -297,7 +295,7 @@ public sealed partial class ProtoModelClass : TypeModel
                             var combinatAi =
                                 (Domain.Combinat.CombinatAI) Read((Domain.Combinat.CombinatBaseData) null, b);
                             ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                            combinatAiList1.Add(combinatAi);
+                            combinatAiS.Add(combinatAi);
                         } while (b.TryReadFieldHeader(num2));
 
                         // Comparing references decides whether to call the setter. The same list
@@ -327,11 +325,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     var num2 = b.FieldNumber;
                     do
                     {
-                        var combinatBaseDataList1 = combinatBaseDataS;
                         var subItemToken = ProtoBuf.ProtoReader.StartSubItem(b);
                         var combinatBaseData = Read((Domain.Combinat.CombinatBaseData) null, b);
                         ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                        combinatBaseDataList1.Add(combinatBaseData);
+                        combinatBaseDataS.Add(combinatBaseData);
                     } while (b.TryReadFieldHeader(num2));
 
                     combinatBaseDataList = combinatBaseDataList == combinatBaseDataS ? null : combinatBaseDataS;
@@ -567,20 +564,18 @@ public sealed partial class ProtoModelClass : TypeModel
                     var num2 = b.FieldNumber;
                     do
                     {
-                        var combinatPieceList1 = combinatPieceList;
                         var subItemToken = ProtoBuf.ProtoReader.StartSubItem(b);
                         var combinatPiece =
                             (Domain.Combinat.CombinatPiece) Read((Domain.BasePiece) null, b);
                         ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                        combinatPieceList1.Add(combinatPiece);
+                        combinatPieceList.Add(combinatPiece);
                     } while (b.TryReadFieldHeader(num2));
 
-                    var prevNextPieces1 = prevNextPieces;
                     int num3;
                     if (prevNextPieces == null)
                         num3 = 0;
                     else
-                        num3 = prevNextPieces1.Length;
+                        num3 = prevNextPieces.Length;
                     num2 = num3;
                     var combinatPieceArray = new Domain.Combinat.CombinatPiece[num3 + combinatPieceList.Count];
                     if (num2 != 0)
@@ -607,19 +602,17 @@ public sealed partial class ProtoModelClass : TypeModel
                 var num2 = b.FieldNumber;
                 do
                 {
-                    var combinatPieceList1 = combinatPieceList;
                     var subItemToken = ProtoBuf.ProtoReader.StartSubItem(b);
                     var combinatPiece = (Domain.Combinat.CombinatPiece) Read((Domain.BasePiece) null, b);
                     ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                    combinatPieceList1.Add(combinatPiece);
+                    combinatPieceList.Add(combinatPiece);
                 } while (b.TryReadFieldHeader(num2));
 
-                var nextPieces1 = nextPieces;
                 int num3;
                 if (nextPieces == null)
                     num3 = 0;
                 else
-                    num3 = nextPieces1.Length;
+                    num3 = nextPieces.Length;
                 num2 = num3;
                 var combinatPieceArray = new Domain.Combinat.CombinatPiece[num3 + combinatPieceList.Count];
                 if (num2 != 0)

@@ -44,9 +44,8 @@ dest);
       System.Collections.Generic.List<global::Domain.ProtoSetup.ProtoDataMember> varMembers = obj.Members;if (varMembers == null){}
 else
 {{
-System.Collections.Generic.List<global::Domain.ProtoSetup.ProtoDataMember> list =
-varMembers;{foreach (global::Domain.ProtoSetup.ProtoDataMember
-value in list){
+{foreach (global::Domain.ProtoSetup.ProtoDataMember
+value in varMembers){
 
 ProtoBuf.ProtoWriter.WriteFieldHeader(5,
 ProtoBuf.WireType.String, dest);
@@ -61,9 +60,8 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
       System.Collections.Generic.List<global::Domain.ProtoSetup.ProtoSubtype> varSubtypes = obj.Subtypes;if (varSubtypes == null){}
 else
 {{
-System.Collections.Generic.List<global::Domain.ProtoSetup.ProtoSubtype> list =
-varSubtypes;{foreach (global::Domain.ProtoSetup.ProtoSubtype
-value in list){
+{foreach (global::Domain.ProtoSetup.ProtoSubtype
+value in varSubtypes){
 
 ProtoBuf.ProtoWriter.WriteFieldHeader(6,
 ProtoBuf.WireType.String, dest);
@@ -311,9 +309,8 @@ dest);
         ;System.Collections.Generic.List<global::Domain.ProtoSetup.ProtoClass> varClasses = obj.Classes;if (varClasses == null){}
 else
 {{
-System.Collections.Generic.List<global::Domain.ProtoSetup.ProtoClass> list =
-varClasses;{foreach (global::Domain.ProtoSetup.ProtoClass
-value in list){
+{foreach (global::Domain.ProtoSetup.ProtoClass
+value in varClasses){
 
 ProtoBuf.ProtoWriter.WriteFieldHeader(1,
 ProtoBuf.WireType.String, dest);
@@ -494,9 +491,8 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
       System.Collections.Generic.IList<global::Domain.Guilds.GuildMember> varMembers = obj.Members;if (varMembers == null){}
 else
 {{
-System.Collections.Generic.IList<global::Domain.Guilds.GuildMember> list =
-varMembers;{foreach (global::Domain.Guilds.GuildMember value in
-list){
+{foreach (global::Domain.Guilds.GuildMember value in
+varMembers){
 
 ProtoBuf.ProtoWriter.WriteFieldHeader(2,
 ProtoBuf.WireType.String, dest);
@@ -509,9 +505,8 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
         System.Collections.Generic.IList<global::Domain.Guilds.GuildTier> varTiers = obj.Tiers;if (varTiers == null){}
 else
 {{
-System.Collections.Generic.IList<global::Domain.Guilds.GuildTier> list =
-varTiers;{foreach (global::Domain.Guilds.GuildTier value in
-list){
+{foreach (global::Domain.Guilds.GuildTier value in
+varTiers){
 
 ProtoBuf.ProtoWriter.WriteFieldHeader(3,
 ProtoBuf.WireType.String, dest);
@@ -524,9 +519,8 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
         System.Collections.Generic.IList<global::Domain.Guilds.GuildApplication> varApplications = obj.Applications;if (varApplications == null){}
 else
 {{
-System.Collections.Generic.IList<global::Domain.Guilds.GuildApplication> list =
-varApplications;{foreach (global::Domain.Guilds.GuildApplication
-value in list){
+{foreach (global::Domain.Guilds.GuildApplication
+value in varApplications){
 
 ProtoBuf.ProtoWriter.WriteFieldHeader(4,
 ProtoBuf.WireType.String, dest);
@@ -675,16 +669,14 @@ ProtoBuf.ProtoWriter.EndSubItem(token0, dest);}}
                      break;}
               case 1001:
                    {if (obj != null && !(obj is global::Domain.Vhorse.VhorseFullGuild))
-                         {global::Domain.Guilds.FullGuild tmp10 =
-                                obj;
-                                global::Domain.Vhorse.VhorseFullGuild tmp11 =
+                         {global::Domain.Vhorse.VhorseFullGuild tmp11 =
                                 new global::Domain.Vhorse.VhorseFullGuild();
                                 ProtoBuf.ProtoReader.NoteObject(
                                        tmp11, source);
                                obj = (global::Domain.Guilds.FullGuild)
                                ProtoBuf.ProtoReader.Merge(
                                        source,
-                                       tmp10,
+                                       obj,
                                        tmp11);}
                      // This cast holds because obj is either null, already a VhorseFullGuild, or
                      // was just replaced by the merged subtype instance above; a null obj passes
@@ -880,16 +872,14 @@ dest);
                      break;}
               case 1001:
                    {if (obj != null && !(obj is global::Domain.Vhorse.VhorseGuild))
-                         {global::Domain.Guilds.Guild tmp6 =
-                                obj;
-                                global::Domain.Vhorse.VhorseGuild tmp7 =
+                         {global::Domain.Vhorse.VhorseGuild tmp7 =
                                 new global::Domain.Vhorse.VhorseGuild();
                                 ProtoBuf.ProtoReader.NoteObject(
                                        tmp7, source);
                                obj = (global::Domain.Guilds.Guild)
                                ProtoBuf.ProtoReader.Merge(
                                        source,
-                                       tmp6,
+                                       obj,
                                        tmp7);}
                      global::Domain.Vhorse.VhorseGuild typedValue6 =
                             (global::Domain.Vhorse.VhorseGuild)

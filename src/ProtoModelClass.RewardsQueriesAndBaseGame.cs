@@ -574,8 +574,7 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel {
         // both read back as whatever the constructor sets.
         var currentPieces = a.CurrentPieces;
         if (currentPieces != null) {
-            var list = currentPieces;
-            foreach (var basePiece in list) {
+            foreach (var basePiece in currentPieces) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(206, ProtoBuf.WireType.String, b);
                 var item2 = ProtoBuf.ProtoWriter.StartSubItem(basePiece, b);
                 Write(basePiece, b);
@@ -584,8 +583,7 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel {
         }
         var turns = a.Turns;
         if (turns != null) {
-            var list2 = turns;
-            foreach (var baseTurn in list2) {
+            foreach (var baseTurn in turns) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(207, ProtoBuf.WireType.String, b);
                 var item2 = ProtoBuf.ProtoWriter.StartSubItem(baseTurn, b);
                 Write(baseTurn, b);
@@ -715,13 +713,12 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel {
                                         // field ends the loop.
                                         num = b.FieldNumber;
                                         do {
-                                            var list3 = list2;
                                             var item = ProtoBuf.ProtoReader.StartSubItem(b);
                                             // Each turn is read with a null target, so every
                                             // element is a fresh instance.
                                             var baseTurn = Read((Domain.BaseTurn)null, b);
                                             ProtoBuf.ProtoReader.EndSubItem(item, b);
-                                            list3.Add(baseTurn);
+                                            list2.Add(baseTurn);
                                         } while (b.TryReadFieldHeader(num));
                                         // The list is assigned back only when a new one had to be
                                         // created; an existing list was already changed in place.
@@ -746,11 +743,10 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel {
                                     }
                                     num = b.FieldNumber;
                                     do {
-                                        var list3 = list;
                                         var item = ProtoBuf.ProtoReader.StartSubItem(b);
                                         var basePiece = Read((Domain.BasePiece)null, b);
                                         ProtoBuf.ProtoReader.EndSubItem(item, b);
-                                        list3.Add(basePiece);
+                                        list.Add(basePiece);
                                     } while (b.TryReadFieldHeader(num));
                                     obj2 = (list == obj2 ? null : list);
                                     if (obj2 != null) {

@@ -70,9 +70,8 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel
                         // existing instance rather than replacing it. It is only assigned back
                         // when the nested Read returns non-null, which means a null result never
                         // clears an existing value.
-                        Domain.Rpg.IProjectile tmp_1 = Read(value, source);
+                        Domain.Rpg.IProjectile newVal_1 = Read(value, source);
                         ProtoReader.EndSubItem(st_1, source);
-                        Domain.Rpg.IProjectile newVal_1 = tmp_1;
                         if (newVal_1 != null) obj.DataObject = newVal_1;
                         break;
                     }
@@ -81,9 +80,8 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel
                         if (obj == null) { Domain.Rpg.BaseWorldProjectile iobj = new Domain.Rpg.BaseWorldProjectile(); ProtoReader.NoteObject(iobj, source); obj = iobj; }
                         var value = obj.WorldObject;
                         SubItemToken st_2 = ProtoReader.StartSubItem(source);
-                        object tmp_2 = Read(value, source);
+                        object newVal_2 = Read(value, source);
                         ProtoReader.EndSubItem(st_2, source);
-                        object newVal_2 = tmp_2;
                         if (newVal_2 != null) obj.WorldObject = newVal_2;
                         break;
                     }
@@ -106,9 +104,8 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel
                         if (obj == null) { Domain.Rpg.BaseWorldProjectile iobj = new Domain.Rpg.BaseWorldProjectile(); ProtoReader.NoteObject(iobj, source); obj = iobj; }
                         var value = obj.GenData;
                         SubItemToken st_5 = ProtoReader.StartSubItem(source);
-                        Domain.Rpg.ProjectileGenData tmp_5 = Read(value, source);
+                        Domain.Rpg.ProjectileGenData newVal_5 = Read(value, source);
                         ProtoReader.EndSubItem(st_5, source);
-                        Domain.Rpg.ProjectileGenData newVal_5 = tmp_5;
                         if (newVal_5 != null) obj.GenData = newVal_5;
                         break;
                     }
@@ -415,11 +412,10 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            var tmp_217 = value;
                             SubItemToken st_217 = ProtoReader.StartSubItem(source);
                             Domain.Rpg.SpellStatus newItem_217 = Read((Domain.Rpg.SpellStatus)null, source);
                             ProtoReader.EndSubItem(st_217, source);
-                            tmp_217.Add(newItem_217);
+                            value.Add(newItem_217);
                         } while (source.TryReadFieldHeader(fieldNumber));
                         // The property is assigned only when a new list had to be created. An
                         // existing list was filled in place, so writing it back again is skipped.
@@ -446,11 +442,10 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            var tmp_219 = value;
                             SubItemToken st_219 = ProtoReader.StartSubItem(source);
                             Domain.Rpg.Stat newItem_219 = Read((Domain.Rpg.Stat)null, source);
                             ProtoReader.EndSubItem(st_219, source);
-                            tmp_219.Add(newItem_219);
+                            value.Add(newItem_219);
                         } while (source.TryReadFieldHeader(fieldNumber));
                         var newVal_219 = oldVal_219 == value ? null : value;
                         if (newVal_219 != null) obj.Stats = newVal_219;
@@ -468,11 +463,10 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            var tmp_220 = value;
                             SubItemToken st_220 = ProtoReader.StartSubItem(source);
                             Domain.Rpg.Quest newItem_220 = Read((Domain.Rpg.Quest)null, source);
                             ProtoReader.EndSubItem(st_220, source);
-                            tmp_220.Add(newItem_220);
+                            value.Add(newItem_220);
                         } while (source.TryReadFieldHeader(fieldNumber));
                         var newVal_220 = oldVal_220 == value ? null : value;
                         if (newVal_220 != null) obj.CurrentQuests = newVal_220;
@@ -490,14 +484,13 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            var tmp_221 = value;
                             SubItemToken st_221 = ProtoReader.StartSubItem(source);
                             // This reads through the BaseEffect path and then casts. If the stream
                             // holds an effect of another BaseEffect subtype, the cast throws an
                             // InvalidCastException.
                             Domain.Rpg.MonsterEffect newItem_221 = (Domain.Rpg.MonsterEffect)Read((Domain.Rpg.BaseEffect)null, source);
                             ProtoReader.EndSubItem(st_221, source);
-                            tmp_221.Add(newItem_221);
+                            value.Add(newItem_221);
                         } while (source.TryReadFieldHeader(fieldNumber));
                         var newVal_221 = oldVal_221 == value ? null : value;
                         if (newVal_221 != null) obj.Effects = newVal_221;
@@ -510,9 +503,8 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel
                         SubItemToken st_222 = ProtoReader.StartSubItem(source);
                         // Inventory and AffinitySet are merged into the existing instances when
                         // they are present, as with the other nested objects.
-                        Domain.Rpg.Inventory tmp_222 = Read(value, source);
+                        Domain.Rpg.Inventory newVal_222 = Read(value, source);
                         ProtoReader.EndSubItem(st_222, source);
-                        Domain.Rpg.Inventory newVal_222 = tmp_222;
                         if (newVal_222 != null) obj.MyItems = newVal_222;
                         break;
                     }
@@ -521,9 +513,8 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel
                         if (obj == null) { Domain.Rpg.RpgCharacter iobj = new Domain.Rpg.RpgCharacter(); ProtoReader.NoteObject(iobj, source); obj = iobj; }
                         var value = obj.Affinities;
                         SubItemToken st_223 = ProtoReader.StartSubItem(source);
-                        Domain.Rpg.AffinitySet tmp_223 = Read(value, source);
+                        Domain.Rpg.AffinitySet newVal_223 = Read(value, source);
                         ProtoReader.EndSubItem(st_223, source);
-                        Domain.Rpg.AffinitySet newVal_223 = tmp_223;
                         if (newVal_223 != null) obj.Affinities = newVal_223;
                         break;
                     }
@@ -546,11 +537,10 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            var tmp_225 = value;
                             SubItemToken st_225 = ProtoReader.StartSubItem(source);
                             Domain.Rpg.SkillStatus newItem_225 = Read((Domain.Rpg.SkillStatus)null, source);
                             ProtoReader.EndSubItem(st_225, source);
-                            tmp_225.Add(newItem_225);
+                            value.Add(newItem_225);
                         } while (source.TryReadFieldHeader(fieldNumber));
                         var newVal_225 = oldVal_225 == value ? null : value;
                         if (newVal_225 != null) obj._skills = newVal_225;

@@ -48,7 +48,6 @@ public sealed partial class ProtoModelClass : TypeModel
                     // empty list here.
                     do
                     {
-                        var tmp = tmpAlignmentTypes;
                         // StartSubItem limits reading to this entry's length prefix. The returned
                         // token must be handed back to the matching EndSubItem.
                         SubItemToken tokenAlignmentTypes = ProtoReader.StartSubItem(source);
@@ -61,7 +60,7 @@ public sealed partial class ProtoModelClass : TypeModel
                         // read.
                         ProtoReader.EndSubItem(tokenAlignmentTypes, source);
                         // Entries are added in stream order.
-                        tmp.Add(tmp1);
+                        tmpAlignmentTypes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyAlignmentTypes));
                     // If the list was already on obj it was filled in place, so the reference is
                     // nulled to skip the setter. Only a newly created list needs assigning.
@@ -82,11 +81,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyArmorTypes = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpArmorTypes;
                         SubItemToken tokenArmorTypes = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.ArmorType)null, source);
                         ProtoReader.EndSubItem(tokenArmorTypes, source);
-                        tmp.Add(tmp1);
+                        tmpArmorTypes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyArmorTypes));
                     tmpArmorTypes = oldArmorTypes == tmpArmorTypes ? null : tmpArmorTypes;
                     if (tmpArmorTypes != null) obj.ArmorTypes = tmpArmorTypes;
@@ -100,11 +98,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyBridgeTypes = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpBridgeTypes;
                         SubItemToken tokenBridgeTypes = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.BridgeType)null, source);
                         ProtoReader.EndSubItem(tokenBridgeTypes, source);
-                        tmp.Add(tmp1);
+                        tmpBridgeTypes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyBridgeTypes));
                     tmpBridgeTypes = oldBridgeTypes == tmpBridgeTypes ? null : tmpBridgeTypes;
                     if (tmpBridgeTypes != null) obj.BridgeTypes = tmpBridgeTypes;
@@ -117,11 +114,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyFenceTypes = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpFenceTypes;
                         SubItemToken tokenFenceTypes = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.FenceType)null, source);
                         ProtoReader.EndSubItem(tokenFenceTypes, source);
-                        tmp.Add(tmp1);
+                        tmpFenceTypes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyFenceTypes));
                     tmpFenceTypes = oldFenceTypes == tmpFenceTypes ? null : tmpFenceTypes;
                     if (tmpFenceTypes != null) obj.FenceTypes = tmpFenceTypes;
@@ -136,11 +132,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyCreatureTypes = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpCreatureTypes;
                         SubItemToken tokenCreatureTypes = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.CreatureType)null, source);
                         ProtoReader.EndSubItem(tokenCreatureTypes, source);
-                        tmp.Add(tmp1);
+                        tmpCreatureTypes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyCreatureTypes));
                     tmpCreatureTypes = oldCreatureTypes == tmpCreatureTypes ? null : tmpCreatureTypes;
                     if (tmpCreatureTypes != null) obj.CreatureTypes = tmpCreatureTypes;
@@ -153,11 +148,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyFactionCategories = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpFactionCategories;
                         SubItemToken tokenFactionCategories = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.FactionCategory)null, source);
                         ProtoReader.EndSubItem(tokenFactionCategories, source);
-                        tmp.Add(tmp1);
+                        tmpFactionCategories.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyFactionCategories));
                     tmpFactionCategories = oldFactionCategories == tmpFactionCategories ? null : tmpFactionCategories;
                     if (tmpFactionCategories != null) obj.FactionCategories = tmpFactionCategories;
@@ -170,11 +164,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyFactionStubs = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpFactionStubs;
                         SubItemToken tokenFactionStubs = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.FactionStub)null, source);
                         ProtoReader.EndSubItem(tokenFactionStubs, source);
-                        tmp.Add(tmp1);
+                        tmpFactionStubs.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyFactionStubs));
                     tmpFactionStubs = oldFactionStubs == tmpFactionStubs ? null : tmpFactionStubs;
                     if (tmpFactionStubs != null) obj.FactionStubs = tmpFactionStubs;
@@ -188,11 +181,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyJobTypes = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpJobTypes;
                         SubItemToken tokenJobTypes = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.JobType)null, source);
                         ProtoReader.EndSubItem(tokenJobTypes, source);
-                        tmp.Add(tmp1);
+                        tmpJobTypes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyJobTypes));
                     tmpJobTypes = oldJobTypes == tmpJobTypes ? null : tmpJobTypes;
                     if (tmpJobTypes != null) obj.JobTypes = tmpJobTypes;
@@ -207,11 +199,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyMonsterTypes = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpMonsterTypes;
                         SubItemToken tokenMonsterTypes = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.MonsterType)null, source);
                         ProtoReader.EndSubItem(tokenMonsterTypes, source);
-                        tmp.Add(tmp1);
+                        tmpMonsterTypes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyMonsterTypes));
                     tmpMonsterTypes = oldMonsterTypes == tmpMonsterTypes ? null : tmpMonsterTypes;
                     if (tmpMonsterTypes != null) obj.MonsterTypes = tmpMonsterTypes;
@@ -224,11 +215,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyMonsterWanderTypes = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpMonsterWanderTypes;
                         SubItemToken tokenMonsterWanderTypes = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.MonsterWanderType)null, source);
                         ProtoReader.EndSubItem(tokenMonsterWanderTypes, source);
-                        tmp.Add(tmp1);
+                        tmpMonsterWanderTypes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyMonsterWanderTypes));
                     tmpMonsterWanderTypes = oldMonsterWanderTypes == tmpMonsterWanderTypes ? null : tmpMonsterWanderTypes;
                     if (tmpMonsterWanderTypes != null) obj.MonsterWanderTypes = tmpMonsterWanderTypes;
@@ -243,11 +233,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyNameLists = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpNameLists;
                         SubItemToken tokenNameLists = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.NameList)null, source);
                         ProtoReader.EndSubItem(tokenNameLists, source);
-                        tmp.Add(tmp1);
+                        tmpNameLists.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyNameLists));
                     tmpNameLists = oldNameLists == tmpNameLists ? null : tmpNameLists;
                     if (tmpNameLists != null) obj.NameLists = tmpNameLists;
@@ -261,11 +250,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyRaceTypes = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpRaceTypes;
                         SubItemToken tokenRaceTypes = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.RaceType)null, source);
                         ProtoReader.EndSubItem(tokenRaceTypes, source);
-                        tmp.Add(tmp1);
+                        tmpRaceTypes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyRaceTypes));
                     tmpRaceTypes = oldRaceTypes == tmpRaceTypes ? null : tmpRaceTypes;
                     if (tmpRaceTypes != null) obj.RaceTypes = tmpRaceTypes;
@@ -278,11 +266,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyReligionTypes = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpReligionTypes;
                         SubItemToken tokenReligionTypes = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.ReligionType)null, source);
                         ProtoReader.EndSubItem(tokenReligionTypes, source);
-                        tmp.Add(tmp1);
+                        tmpReligionTypes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyReligionTypes));
                     tmpReligionTypes = oldReligionTypes == tmpReligionTypes ? null : tmpReligionTypes;
                     if (tmpReligionTypes != null) obj.ReligionTypes = tmpReligionTypes;
@@ -297,11 +284,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyStatTypes = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpStatTypes;
                         SubItemToken tokenStatTypes = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.StatType)null, source);
                         ProtoReader.EndSubItem(tokenStatTypes, source);
-                        tmp.Add(tmp1);
+                        tmpStatTypes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyStatTypes));
                     tmpStatTypes = oldStatTypes == tmpStatTypes ? null : tmpStatTypes;
                     if (tmpStatTypes != null) obj.StatTypes = tmpStatTypes;
@@ -314,11 +300,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyDerivedStats = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpDerivedStats;
                         SubItemToken tokenDerivedStats = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.DerivedStat)null, source);
                         ProtoReader.EndSubItem(tokenDerivedStats, source);
-                        tmp.Add(tmp1);
+                        tmpDerivedStats.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyDerivedStats));
                     tmpDerivedStats = oldDerivedStats == tmpDerivedStats ? null : tmpDerivedStats;
                     if (tmpDerivedStats != null) obj.DerivedStats = tmpDerivedStats;
@@ -331,11 +316,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyEffectTypes = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpEffectTypes;
                         SubItemToken tokenEffectTypes = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.EffectType)null, source);
                         ProtoReader.EndSubItem(tokenEffectTypes, source);
-                        tmp.Add(tmp1);
+                        tmpEffectTypes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyEffectTypes));
                     tmpEffectTypes = oldEffectTypes == tmpEffectTypes ? null : tmpEffectTypes;
                     if (tmpEffectTypes != null) obj.EffectTypes = tmpEffectTypes;
@@ -348,11 +332,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyElementTypes = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpElementTypes;
                         SubItemToken tokenElementTypes = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.ElementType)null, source);
                         ProtoReader.EndSubItem(tokenElementTypes, source);
-                        tmp.Add(tmp1);
+                        tmpElementTypes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyElementTypes));
                     tmpElementTypes = oldElementTypes == tmpElementTypes ? null : tmpElementTypes;
                     if (tmpElementTypes != null) obj.ElementTypes = tmpElementTypes;
@@ -367,11 +350,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keySpellCategories = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpSpellCategories;
                         SubItemToken tokenSpellCategories = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.SpellCategory)null, source);
                         ProtoReader.EndSubItem(tokenSpellCategories, source);
-                        tmp.Add(tmp1);
+                        tmpSpellCategories.Add(tmp1);
                     } while (source.TryReadFieldHeader(keySpellCategories));
                     tmpSpellCategories = oldSpellCategories == tmpSpellCategories ? null : tmpSpellCategories;
                     if (tmpSpellCategories != null) obj.SpellCategories = tmpSpellCategories;
@@ -384,11 +366,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keySpellTargets = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpSpellTargets;
                         SubItemToken tokenSpellTargets = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.SpellTarget)null, source);
                         ProtoReader.EndSubItem(tokenSpellTargets, source);
-                        tmp.Add(tmp1);
+                        tmpSpellTargets.Add(tmp1);
                     } while (source.TryReadFieldHeader(keySpellTargets));
                     tmpSpellTargets = oldSpellTargets == tmpSpellTargets ? null : tmpSpellTargets;
                     if (tmpSpellTargets != null) obj.SpellTargets = tmpSpellTargets;
@@ -401,11 +382,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keySpellTypes = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpSpellTypes;
                         SubItemToken tokenSpellTypes = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.SpellType)null, source);
                         ProtoReader.EndSubItem(tokenSpellTypes, source);
-                        tmp.Add(tmp1);
+                        tmpSpellTypes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keySpellTypes));
                     tmpSpellTypes = oldSpellTypes == tmpSpellTypes ? null : tmpSpellTypes;
                     if (tmpSpellTypes != null) obj.SpellTypes = tmpSpellTypes;
@@ -418,11 +398,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyEquipSlots = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpEquipSlots;
                         SubItemToken tokenEquipSlots = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.EquipSlot)null, source);
                         ProtoReader.EndSubItem(tokenEquipSlots, source);
-                        tmp.Add(tmp1);
+                        tmpEquipSlots.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyEquipSlots));
                     tmpEquipSlots = oldEquipSlots == tmpEquipSlots ? null : tmpEquipSlots;
                     if (tmpEquipSlots != null) obj.EquipSlots = tmpEquipSlots;
@@ -437,11 +416,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyItemCategories = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpItemCategories;
                         SubItemToken tokenItemCategories = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.ItemCategory)null, source);
                         ProtoReader.EndSubItem(tokenItemCategories, source);
-                        tmp.Add(tmp1);
+                        tmpItemCategories.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyItemCategories));
                     tmpItemCategories = oldItemCategories == tmpItemCategories ? null : tmpItemCategories;
                     if (tmpItemCategories != null) obj.ItemCategories = tmpItemCategories;
@@ -454,11 +432,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyRecipes = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpRecipes;
                         SubItemToken tokenRecipes = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.Recipe)null, source);
                         ProtoReader.EndSubItem(tokenRecipes, source);
-                        tmp.Add(tmp1);
+                        tmpRecipes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyRecipes));
                     tmpRecipes = oldRecipes == tmpRecipes ? null : tmpRecipes;
                     if (tmpRecipes != null) obj.Recipes = tmpRecipes;
@@ -472,11 +449,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyQuests = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpQuests;
                         SubItemToken tokenQuests = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.Quest)null, source);
                         ProtoReader.EndSubItem(tokenQuests, source);
-                        tmp.Add(tmp1);
+                        tmpQuests.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyQuests));
                     tmpQuests = oldQuests == tmpQuests ? null : tmpQuests;
                     if (tmpQuests != null) obj.Quests = tmpQuests;
@@ -489,11 +465,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyWorldSimActionTypes = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpWorldSimActionTypes;
                         SubItemToken tokenWorldSimActionTypes = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.WorldSimActionType)null, source);
                         ProtoReader.EndSubItem(tokenWorldSimActionTypes, source);
-                        tmp.Add(tmp1);
+                        tmpWorldSimActionTypes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyWorldSimActionTypes));
                     tmpWorldSimActionTypes = oldWorldSimActionTypes == tmpWorldSimActionTypes ? null : tmpWorldSimActionTypes;
                     if (tmpWorldSimActionTypes != null) obj.WorldSimActionTypes = tmpWorldSimActionTypes;
@@ -507,11 +482,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyWorldStubs = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpWorldStubs;
                         SubItemToken tokenWorldStubs = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.WorldStub)null, source);
                         ProtoReader.EndSubItem(tokenWorldStubs, source);
-                        tmp.Add(tmp1);
+                        tmpWorldStubs.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyWorldStubs));
                     tmpWorldStubs = oldWorldStubs == tmpWorldStubs ? null : tmpWorldStubs;
                     if (tmpWorldStubs != null) obj.WorldStubs = tmpWorldStubs;
@@ -524,11 +498,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyZoneTypes = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpZoneTypes;
                         SubItemToken tokenZoneTypes = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.ZoneType)null, source);
                         ProtoReader.EndSubItem(tokenZoneTypes, source);
-                        tmp.Add(tmp1);
+                        tmpZoneTypes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyZoneTypes));
                     tmpZoneTypes = oldZoneTypes == tmpZoneTypes ? null : tmpZoneTypes;
                     if (tmpZoneTypes != null) obj.ZoneTypes = tmpZoneTypes;
@@ -541,11 +514,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyLocationTypes = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpLocationTypes;
                         SubItemToken tokenLocationTypes = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.LocationType)null, source);
                         ProtoReader.EndSubItem(tokenLocationTypes, source);
-                        tmp.Add(tmp1);
+                        tmpLocationTypes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyLocationTypes));
                     tmpLocationTypes = oldLocationTypes == tmpLocationTypes ? null : tmpLocationTypes;
                     if (tmpLocationTypes != null) obj.LocationTypes = tmpLocationTypes;
@@ -558,11 +530,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyPlantTypes = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpPlantTypes;
                         SubItemToken tokenPlantTypes = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.PlantType)null, source);
                         ProtoReader.EndSubItem(tokenPlantTypes, source);
-                        tmp.Add(tmp1);
+                        tmpPlantTypes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyPlantTypes));
                     tmpPlantTypes = oldPlantTypes == tmpPlantTypes ? null : tmpPlantTypes;
                     if (tmpPlantTypes != null) obj.PlantTypes = tmpPlantTypes;
@@ -577,11 +548,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyRockTypes = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpRockTypes;
                         SubItemToken tokenRockTypes = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.RockType)null, source);
                         ProtoReader.EndSubItem(tokenRockTypes, source);
-                        tmp.Add(tmp1);
+                        tmpRockTypes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyRockTypes));
                     tmpRockTypes = oldRockTypes == tmpRockTypes ? null : tmpRockTypes;
                     if (tmpRockTypes != null) obj.RockTypes = tmpRockTypes;
@@ -594,11 +564,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyTreeTypes = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpTreeTypes;
                         SubItemToken tokenTreeTypes = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.TreeType)null, source);
                         ProtoReader.EndSubItem(tokenTreeTypes, source);
-                        tmp.Add(tmp1);
+                        tmpTreeTypes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyTreeTypes));
                     tmpTreeTypes = oldTreeTypes == tmpTreeTypes ? null : tmpTreeTypes;
                     if (tmpTreeTypes != null) obj.TreeTypes = tmpTreeTypes;
@@ -611,11 +580,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     int keyTextureTypes = source.FieldNumber;
                     do
                     {
-                        var tmp = tmpTextureTypes;
                         SubItemToken tokenTextureTypes = ProtoReader.StartSubItem(source);
                         var tmp1 = Read((Domain.Rpg.TextureType)null, source);
                         ProtoReader.EndSubItem(tokenTextureTypes, source);
-                        tmp.Add(tmp1);
+                        tmpTextureTypes.Add(tmp1);
                     } while (source.TryReadFieldHeader(keyTextureTypes));
                     tmpTextureTypes = oldTextureTypes == tmpTextureTypes ? null : tmpTextureTypes;
                     if (tmpTextureTypes != null) obj.TextureTypes = tmpTextureTypes;

@@ -100,11 +100,10 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel {
 					// the same field number; entries of this field that appear later, after other
 					// fields, enter through this case again and are appended to the same list.
 					do {
-						var tmp2 = tmp;
 						SubItemToken tok = ProtoReader.StartSubItem(source);
 						Domain.NameValue sub2 = Read((Domain.NameValue)null, source);
 						ProtoReader.EndSubItem(tok, source);
-						tmp2.Add(sub2);
+						tmp.Add(sub2);
 					} while(source.TryReadFieldHeader(fieldNumber));
 					// Only assigns the list back when a new one was created; if the object already
 					// held a list, items were appended to it in place and the same reference is

@@ -249,11 +249,10 @@ public sealed partial class ProtoModelClass : global::ProtoBuf.Meta.TypeModel {
           global::ProtoBuf.SubItemToken g = global::ProtoBuf.ProtoReader.StartSubItem(b);
           global::Domain.DataUser h = Read(f, b);
           global::ProtoBuf.ProtoReader.EndSubItem(g, b);
-          global::Domain.DataUser e = h;
           // Read never returns null, so this guard only keeps the assignment symmetric with the
           // other nullable members.
-          if (e != null) {
-            a.Data = e;
+          if (h != null) {
+            a.Data = h;
           }
           continue;
         }
