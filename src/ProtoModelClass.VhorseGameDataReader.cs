@@ -43,12 +43,12 @@ using Domain.Vhorse;
 							// Each item is length-delimited. Start and End must stay paired around
 							// the nested Read so the reader returns to the end of this item, even
 							// if the item has fields this model skips.
-							global::ProtoBuf.SubItemToken token24 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 							// A null target makes the nested Read create a fresh item each time,
 							// so no list entry is ever shared with another.
-							Domain.Vhorse.BreedType typed_BreedType30 = Read((Domain.Vhorse.BreedType)null, source);
-							global::ProtoBuf.ProtoReader.EndSubItem(token24, source);
-							typed_BreedTypes.Add(typed_BreedType30);
+							Domain.Vhorse.BreedType typed_BreedType = Read((Domain.Vhorse.BreedType)null, source);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+							typed_BreedTypes.Add(typed_BreedType);
 						} while (source.TryReadFieldHeader(num2));
 						// The property is assigned only when a new list was created above. A list
 						// that already existed was filled in place and needs no assignment.
@@ -63,17 +63,17 @@ using Domain.Vhorse;
 						}
 						// Same repeated-field pattern as field 401: the list is reused if present,
 						// and consecutive items are appended.
-						IList<Domain.Vhorse.EventType> typed_EventTypes2 = instance.EventTypes ?? new List<Domain.Vhorse.EventType>();
+						IList<Domain.Vhorse.EventType> typed_EventTypes = instance.EventTypes ?? new List<Domain.Vhorse.EventType>();
 						num2 = source.FieldNumber;
 						do
 						{
-							global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							Domain.Vhorse.EventType typed_EventType16 = Read((Domain.Vhorse.EventType)null, source);
-							global::ProtoBuf.ProtoReader.EndSubItem(token4, source);
-							typed_EventTypes2.Add(typed_EventType16);
+							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+							Domain.Vhorse.EventType typed_EventType = Read((Domain.Vhorse.EventType)null, source);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+							typed_EventTypes.Add(typed_EventType);
 						} while (source.TryReadFieldHeader(num2));
-						if(!System.Object.ReferenceEquals(typed_EventTypes2, instance.EventTypes))
-							instance.EventTypes = typed_EventTypes2;
+						if(!System.Object.ReferenceEquals(typed_EventTypes, instance.EventTypes))
+							instance.EventTypes = typed_EventTypes;
 						break;
 					case 403:
 						if(instance == null)
@@ -81,17 +81,17 @@ using Domain.Vhorse;
 							instance = new Domain.Vhorse.VhorseGameData();
 							global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 						}
-						IList<Domain.Vhorse.ClassType> typed_ClassTypes2 = instance.ClassTypes ?? new List<Domain.Vhorse.ClassType>();
+						IList<Domain.Vhorse.ClassType> typed_ClassTypes = instance.ClassTypes ?? new List<Domain.Vhorse.ClassType>();
 						num2 = source.FieldNumber;
 						do
 						{
-							global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							Domain.Vhorse.ClassType typed_ClassType18 = Read((Domain.Vhorse.ClassType)null, source);
-							global::ProtoBuf.ProtoReader.EndSubItem(token6, source);
-							typed_ClassTypes2.Add(typed_ClassType18);
+							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+							Domain.Vhorse.ClassType typed_ClassType = Read((Domain.Vhorse.ClassType)null, source);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+							typed_ClassTypes.Add(typed_ClassType);
 						} while (source.TryReadFieldHeader(num2));
-						if(!System.Object.ReferenceEquals(typed_ClassTypes2, instance.ClassTypes))
-							instance.ClassTypes = typed_ClassTypes2;
+						if(!System.Object.ReferenceEquals(typed_ClassTypes, instance.ClassTypes))
+							instance.ClassTypes = typed_ClassTypes;
 						break;
 					case 404:
 						if(instance == null)
@@ -99,17 +99,17 @@ using Domain.Vhorse;
 							instance = new Domain.Vhorse.VhorseGameData();
 							global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 						}
-						IList<Domain.Vhorse.AnimalColorType> typed_AnimalColorTypes2 = instance.AnimalColorTypes ?? new List<Domain.Vhorse.AnimalColorType>();
+						IList<Domain.Vhorse.AnimalColorType> typed_AnimalColorTypes = instance.AnimalColorTypes ?? new List<Domain.Vhorse.AnimalColorType>();
 						num2 = source.FieldNumber;
 						do
 						{
-							global::ProtoBuf.SubItemToken token25 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							Domain.Vhorse.AnimalColorType typed_AnimalColorType31 = Read((Domain.Vhorse.AnimalColorType)null, source);
-							global::ProtoBuf.ProtoReader.EndSubItem(token25, source);
-							typed_AnimalColorTypes2.Add(typed_AnimalColorType31);
+							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+							Domain.Vhorse.AnimalColorType typed_AnimalColorType = Read((Domain.Vhorse.AnimalColorType)null, source);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+							typed_AnimalColorTypes.Add(typed_AnimalColorType);
 						} while (source.TryReadFieldHeader(num2));
-						if(!System.Object.ReferenceEquals(typed_AnimalColorTypes2, instance.AnimalColorTypes))
-							instance.AnimalColorTypes = typed_AnimalColorTypes2;
+						if(!System.Object.ReferenceEquals(typed_AnimalColorTypes, instance.AnimalColorTypes))
+							instance.AnimalColorTypes = typed_AnimalColorTypes;
 						break;
 					case 405:
 						if(instance == null)
@@ -121,10 +121,10 @@ using Domain.Vhorse;
 						num2 = source.FieldNumber;
 						do
 						{
-							global::ProtoBuf.SubItemToken token26 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							Domain.Vhorse.AnimalTexture typed_AnimalTexture32 = Read((Domain.Vhorse.AnimalTexture)null, source);
-							global::ProtoBuf.ProtoReader.EndSubItem(token26, source);
-							typed_AnimalTextures.Add(typed_AnimalTexture32);
+							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+							Domain.Vhorse.AnimalTexture typed_AnimalTexture = Read((Domain.Vhorse.AnimalTexture)null, source);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+							typed_AnimalTextures.Add(typed_AnimalTexture);
 						} while (source.TryReadFieldHeader(num2));
 						if(!System.Object.ReferenceEquals(typed_AnimalTextures, instance.AnimalTextures))
 							instance.AnimalTextures = typed_AnimalTextures;
@@ -135,17 +135,17 @@ using Domain.Vhorse;
 							instance = new Domain.Vhorse.VhorseGameData();
 							global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 						}
-						IList<Domain.Vhorse.AnimalLayerType> typed_AnimalLayerTypes2 = instance.AnimalLayerTypes ?? new List<Domain.Vhorse.AnimalLayerType>();
+						IList<Domain.Vhorse.AnimalLayerType> typed_AnimalLayerTypes = instance.AnimalLayerTypes ?? new List<Domain.Vhorse.AnimalLayerType>();
 						num2 = source.FieldNumber;
 						do
 						{
-							global::ProtoBuf.SubItemToken token27 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							Domain.Vhorse.AnimalLayerType typed_AnimalLayerType33 = Read((Domain.Vhorse.AnimalLayerType)null, source);
-							global::ProtoBuf.ProtoReader.EndSubItem(token27, source);
-							typed_AnimalLayerTypes2.Add(typed_AnimalLayerType33);
+							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+							Domain.Vhorse.AnimalLayerType typed_AnimalLayerType = Read((Domain.Vhorse.AnimalLayerType)null, source);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+							typed_AnimalLayerTypes.Add(typed_AnimalLayerType);
 						} while (source.TryReadFieldHeader(num2));
-						if(!System.Object.ReferenceEquals(typed_AnimalLayerTypes2, instance.AnimalLayerTypes))
-							instance.AnimalLayerTypes = typed_AnimalLayerTypes2;
+						if(!System.Object.ReferenceEquals(typed_AnimalLayerTypes, instance.AnimalLayerTypes))
+							instance.AnimalLayerTypes = typed_AnimalLayerTypes;
 						break;
 					case 407:
 						if(instance == null)
@@ -153,17 +153,17 @@ using Domain.Vhorse;
 							instance = new Domain.Vhorse.VhorseGameData();
 							global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 						}
-						IList<Domain.Vhorse.AnimalSkinType> typed_AnimalSkinTypes2 = instance.AnimalSkinTypes ?? new List<Domain.Vhorse.AnimalSkinType>();
+						IList<Domain.Vhorse.AnimalSkinType> typed_AnimalSkinTypes = instance.AnimalSkinTypes ?? new List<Domain.Vhorse.AnimalSkinType>();
 						num2 = source.FieldNumber;
 						do
 						{
-							global::ProtoBuf.SubItemToken token28 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							Domain.Vhorse.AnimalSkinType typed_AnimalSkinType34 = Read((Domain.Vhorse.AnimalSkinType)null, source);
-							global::ProtoBuf.ProtoReader.EndSubItem(token28, source);
-							typed_AnimalSkinTypes2.Add(typed_AnimalSkinType34);
+							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+							Domain.Vhorse.AnimalSkinType typed_AnimalSkinType = Read((Domain.Vhorse.AnimalSkinType)null, source);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+							typed_AnimalSkinTypes.Add(typed_AnimalSkinType);
 						} while (source.TryReadFieldHeader(num2));
-						if(!System.Object.ReferenceEquals(typed_AnimalSkinTypes2, instance.AnimalSkinTypes))
-							instance.AnimalSkinTypes = typed_AnimalSkinTypes2;
+						if(!System.Object.ReferenceEquals(typed_AnimalSkinTypes, instance.AnimalSkinTypes))
+							instance.AnimalSkinTypes = typed_AnimalSkinTypes;
 						break;
 					case 408:
 						if(instance == null)
@@ -175,10 +175,10 @@ using Domain.Vhorse;
 						num2 = source.FieldNumber;
 						do
 						{
-							global::ProtoBuf.SubItemToken token29 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							Domain.Vhorse.AnimalStatType typed_AnimalStatType35 = Read((Domain.Vhorse.AnimalStatType)null, source);
-							global::ProtoBuf.ProtoReader.EndSubItem(token29, source);
-							typed_AnimalStatTypes.Add(typed_AnimalStatType35);
+							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+							Domain.Vhorse.AnimalStatType typed_AnimalStatType = Read((Domain.Vhorse.AnimalStatType)null, source);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+							typed_AnimalStatTypes.Add(typed_AnimalStatType);
 						} while (source.TryReadFieldHeader(num2));
 						if(!System.Object.ReferenceEquals(typed_AnimalStatTypes, instance.AnimalStatTypes))
 							instance.AnimalStatTypes = typed_AnimalStatTypes;
@@ -189,17 +189,17 @@ using Domain.Vhorse;
 							instance = new Domain.Vhorse.VhorseGameData();
 							global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 						}
-						IList<Domain.Vhorse.AnimalMeshType> typed_AnimalMeshTypes2 = instance.AnimalMeshTypes ?? new List<Domain.Vhorse.AnimalMeshType>();
+						IList<Domain.Vhorse.AnimalMeshType> typed_AnimalMeshTypes = instance.AnimalMeshTypes ?? new List<Domain.Vhorse.AnimalMeshType>();
 						num2 = source.FieldNumber;
 						do
 						{
-							global::ProtoBuf.SubItemToken token30 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							Domain.Vhorse.AnimalMeshType typed_AnimalMeshType36 = Read((Domain.Vhorse.AnimalMeshType)null, source);
-							global::ProtoBuf.ProtoReader.EndSubItem(token30, source);
-							typed_AnimalMeshTypes2.Add(typed_AnimalMeshType36);
+							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+							Domain.Vhorse.AnimalMeshType typed_AnimalMeshType = Read((Domain.Vhorse.AnimalMeshType)null, source);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+							typed_AnimalMeshTypes.Add(typed_AnimalMeshType);
 						} while (source.TryReadFieldHeader(num2));
-						if(!System.Object.ReferenceEquals(typed_AnimalMeshTypes2, instance.AnimalMeshTypes))
-							instance.AnimalMeshTypes = typed_AnimalMeshTypes2;
+						if(!System.Object.ReferenceEquals(typed_AnimalMeshTypes, instance.AnimalMeshTypes))
+							instance.AnimalMeshTypes = typed_AnimalMeshTypes;
 						break;
 					case 410:
 						if(instance == null)
@@ -211,10 +211,10 @@ using Domain.Vhorse;
 						num2 = source.FieldNumber;
 						do
 						{
-							global::ProtoBuf.SubItemToken token31 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							Domain.Vhorse.AnimalTrainType typed_AnimalTrainType37 = Read((Domain.Vhorse.AnimalTrainType)null, source);
-							global::ProtoBuf.ProtoReader.EndSubItem(token31, source);
-							typed_AnimalTrainTypes.Add(typed_AnimalTrainType37);
+							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+							Domain.Vhorse.AnimalTrainType typed_AnimalTrainType = Read((Domain.Vhorse.AnimalTrainType)null, source);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+							typed_AnimalTrainTypes.Add(typed_AnimalTrainType);
 						} while (source.TryReadFieldHeader(num2));
 						if(!System.Object.ReferenceEquals(typed_AnimalTrainTypes, instance.AnimalTrainTypes))
 							instance.AnimalTrainTypes = typed_AnimalTrainTypes;
@@ -229,10 +229,10 @@ using Domain.Vhorse;
 						num2 = source.FieldNumber;
 						do
 						{
-							global::ProtoBuf.SubItemToken token32 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							Domain.Vhorse.EventGroupType typed_EventGroupType38 = Read((Domain.Vhorse.EventGroupType)null, source);
-							global::ProtoBuf.ProtoReader.EndSubItem(token32, source);
-							typed_EventGroupTypes.Add(typed_EventGroupType38);
+							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+							Domain.Vhorse.EventGroupType typed_EventGroupType = Read((Domain.Vhorse.EventGroupType)null, source);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+							typed_EventGroupTypes.Add(typed_EventGroupType);
 						} while (source.TryReadFieldHeader(num2));
 						if(!System.Object.ReferenceEquals(typed_EventGroupTypes, instance.EventGroupTypes))
 							instance.EventGroupTypes = typed_EventGroupTypes;
@@ -247,10 +247,10 @@ using Domain.Vhorse;
 						num2 = source.FieldNumber;
 						do
 						{
-							global::ProtoBuf.SubItemToken token33 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							Domain.Vhorse.SpeciesType typed_SpeciesType39 = Read((Domain.Vhorse.SpeciesType)null, source);
-							global::ProtoBuf.ProtoReader.EndSubItem(token33, source);
-							typed_SpeciesTypes.Add(typed_SpeciesType39);
+							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+							Domain.Vhorse.SpeciesType typed_SpeciesType = Read((Domain.Vhorse.SpeciesType)null, source);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+							typed_SpeciesTypes.Add(typed_SpeciesType);
 						} while (source.TryReadFieldHeader(num2));
 						if(!System.Object.ReferenceEquals(typed_SpeciesTypes, instance.SpeciesTypes))
 							instance.SpeciesTypes = typed_SpeciesTypes;
@@ -416,10 +416,10 @@ using Domain.Vhorse;
 						num2 = source.FieldNumber;
 						do
 						{
-							global::ProtoBuf.SubItemToken token34 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							Domain.Vhorse.Animal typed_Animal40 = Read((Domain.Vhorse.Animal)null, source);
-							global::ProtoBuf.ProtoReader.EndSubItem(token34, source);
-							typed_CoreAnimalList.Add(typed_Animal40);
+							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+							Domain.Vhorse.Animal typed_Animal = Read((Domain.Vhorse.Animal)null, source);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+							typed_CoreAnimalList.Add(typed_Animal);
 						} while (source.TryReadFieldHeader(num2));
 						if(!System.Object.ReferenceEquals(typed_CoreAnimalList, instance.CoreAnimalList))
 							instance.CoreAnimalList = typed_CoreAnimalList;
