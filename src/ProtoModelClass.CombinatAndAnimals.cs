@@ -135,10 +135,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     // In the packed form, the sub-item token must be passed back to EndSubItem.
                     // Otherwise the reader's position and nesting get out of step for the fields
                     // that follow.
-                    var num4 = ProtoBuf.ProtoReader.StartSubItem(b);
+                    var subItemToken = ProtoBuf.ProtoReader.StartSubItem(b);
                     while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b))
                         numList.Add(b.ReadInt32());
-                    ProtoBuf.ProtoReader.EndSubItem(num4, b);
+                    ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
                 }
 
                 // The merged array has the existing length plus the new count. For example, an

@@ -663,8 +663,8 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel {
                                                             ProtoBuf.ProtoReader.NoteObject(obj, b);
                                                             a = obj;
                                                         }
-                                                        var flag6 = b.ReadBoolean();
-                                                        a.TryingAIMove = flag6;
+                                                        var flag = b.ReadBoolean();
+                                                        a.TryingAIMove = flag;
                                                     }
                                                 } else {
                                                     if (a == null) {
@@ -672,8 +672,8 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel {
                                                         ProtoBuf.ProtoReader.NoteObject(obj, b);
                                                         a = obj;
                                                     }
-                                                    var flag6 = b.ReadBoolean();
-                                                    a.ReadyToShowMoves = flag6;
+                                                    var flag = b.ReadBoolean();
+                                                    a.ReadyToShowMoves = flag;
                                                 }
                                             } else {
                                                 if (a == null) {
@@ -681,8 +681,8 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel {
                                                     ProtoBuf.ProtoReader.NoteObject(obj, b);
                                                     a = obj;
                                                 }
-                                                var flag6 = b.ReadBoolean();
-                                                a.ShowingMoves = flag6;
+                                                var flag = b.ReadBoolean();
+                                                a.ShowingMoves = flag;
                                             }
                                         } else {
                                             if (a == null) {
@@ -690,8 +690,8 @@ public sealed partial class ProtoModelClass : ProtoBuf.Meta.TypeModel {
                                                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                                                 a = obj;
                                             }
-                                            var flag6 = b.ReadBoolean();
-                                            a.ShowingFastMoves = flag6;
+                                            var flag = b.ReadBoolean();
+                                            a.ShowingFastMoves = flag;
                                         }
                                     } else {
                                         if (a == null) {

@@ -102,8 +102,8 @@ public sealed partial class ProtoModelClass : TypeModel
 {if(instance.GetType() != typeof(global::Domain.Vhorse.VhorseCharacterPublicView)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Domain.Vhorse.VhorseCharacterPublicView), instance.GetType());
                         {long tmp = instance.DBID; ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp, writer);}
                         {var data = instance.Data; if(data != null) {ProtoWriter.WriteFieldHeader(2, WireType.String, writer); SubItemToken token = ProtoWriter.StartSubItem(data, writer); Write(data, writer); ProtoWriter.EndSubItem(token, writer);}}
-                        {var snapshot = instance.Equipment; if(snapshot != null) foreach (var item in snapshot){ProtoWriter.WriteFieldHeader(3, WireType.String, writer); SubItemToken token = ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoWriter.EndSubItem(token, writer);}}
-                        {var snapshot = instance.SkinTypes; if(snapshot != null) foreach (var item in snapshot){ProtoWriter.WriteFieldHeader(4, WireType.String, writer); SubItemToken token = ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoWriter.EndSubItem(token, writer);}}
+                        {var equipment = instance.Equipment; if(equipment != null) foreach (var item in equipment){ProtoWriter.WriteFieldHeader(3, WireType.String, writer); SubItemToken token = ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoWriter.EndSubItem(token, writer);}}
+                        {var skinTypes = instance.SkinTypes; if(skinTypes != null) foreach (var item in skinTypes){ProtoWriter.WriteFieldHeader(4, WireType.String, writer); SubItemToken token = ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoWriter.EndSubItem(token, writer);}}
 }
         }
         /// <summary>
