@@ -8,7 +8,7 @@ using static ProtoModelDll.Tests.RoundTrip;
 namespace ProtoModelDll.Tests
 {
     /// <summary>
-    /// The rules and error paths that the jobs rest on, through the bytes a peer may send.
+    /// The rules and error paths that those round trips rest on, through the bytes a peer may send.
     /// </summary>
     public class RuleTests
     {

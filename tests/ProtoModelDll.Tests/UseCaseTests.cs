@@ -6,10 +6,11 @@ using static ProtoModelDll.Tests.RoundTrip;
 namespace ProtoModelDll.Tests
 {
     /// <summary>
-    /// One test a job that the model offers a caller: each builds Domain objects with non-default
-    /// values, round-trips them through new ProtoModelClass() and checks what comes back.
+    /// One test for each kind of data the model offers a caller: each builds Domain objects with
+    /// non-default values, round-trips them through new ProtoModelClass() and checks what comes
+    /// back.
     /// </summary>
-    public class JobTests
+    public class UseCaseTests
     {
         [Fact]
         public void TypeRegistry()
