@@ -149,11 +149,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     num5 = 0;
                 else
                     num5 = terrain1.Length;
-                num3 = num5;
                 var array = new int[num5 + numList.Count];
-                if (num3 != 0)
+                if (num5 != 0)
                     terrain1.CopyTo(array, 0);
-                numList.CopyTo(array, num3);
+                numList.CopyTo(array, num5);
                 if (array != null)
                     a.Terrain = array;
             }
@@ -576,11 +575,10 @@ public sealed partial class ProtoModelClass : TypeModel
                         num3 = 0;
                     else
                         num3 = prevNextPieces.Length;
-                    num2 = num3;
                     var combinatPieceArray = new Domain.Combinat.CombinatPiece[num3 + combinatPieceList.Count];
-                    if (num2 != 0)
+                    if (num3 != 0)
                         prevNextPieces.CopyTo(combinatPieceArray, 0);
-                    combinatPieceList.CopyTo(combinatPieceArray, num2);
+                    combinatPieceList.CopyTo(combinatPieceArray, num3);
                     if (combinatPieceArray != null)
                         a.PrevNextPieces = combinatPieceArray;
                 }
@@ -613,11 +611,10 @@ public sealed partial class ProtoModelClass : TypeModel
                     num3 = 0;
                 else
                     num3 = nextPieces.Length;
-                num2 = num3;
                 var combinatPieceArray = new Domain.Combinat.CombinatPiece[num3 + combinatPieceList.Count];
-                if (num2 != 0)
+                if (num3 != 0)
                     nextPieces.CopyTo(combinatPieceArray, 0);
-                combinatPieceList.CopyTo(combinatPieceArray, num2);
+                combinatPieceList.CopyTo(combinatPieceArray, num3);
                 if (combinatPieceArray != null)
                     a.NextPieces = combinatPieceArray;
             }
