@@ -873,8 +873,8 @@ public sealed partial class ProtoModelClass : global::ProtoBuf.Meta.TypeModel {
     return a;
   }
   /// <summary>
-  /// Only the writer is shown for this type. The field numbers 1 to 11 below are the contract a
-  /// reader has to match.
+  /// The field numbers 1 to 11 below are the contract that Read(TokenTransactions), in
+  /// ProtoModelClass.RewardsQueriesAndBaseGame.cs, matches.
   /// </summary>
   static void Write(global::Domain.TokenTransactions a, global::ProtoBuf.ProtoWriter b) {
     if (a.GetType() != typeof(global::Domain.TokenTransactions)) {
